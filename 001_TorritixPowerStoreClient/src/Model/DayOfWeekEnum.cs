@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+namespace Torritix.PowerStore.Client.Model
+{
+    /// <summary>
+    /// Day of the week
+    /// </summary>
+    /// <value>Day of the week</value>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum DayOfWeekEnum
+    {
+        /// <summary>
+        /// Enum Monday for value: Monday
+        /// </summary>
+        [EnumMember(Value = "Monday")]
+        Monday = 1,
+
+        /// <summary>
+        /// Enum Tuesday for value: Tuesday
+        /// </summary>
+        [EnumMember(Value = "Tuesday")]
+        Tuesday = 2,
+
+        /// <summary>
+        /// Enum Wednesday for value: Wednesday
+        /// </summary>
+        [EnumMember(Value = "Wednesday")]
+        Wednesday = 3,
+
+        /// <summary>
+        /// Enum Thursday for value: Thursday
+        /// </summary>
+        [EnumMember(Value = "Thursday")]
+        Thursday = 4,
+
+        /// <summary>
+        /// Enum Friday for value: Friday
+        /// </summary>
+        [EnumMember(Value = "Friday")]
+        Friday = 5,
+
+        /// <summary>
+        /// Enum Saturday for value: Saturday
+        /// </summary>
+        [EnumMember(Value = "Saturday")]
+        Saturday = 6,
+
+        /// <summary>
+        /// Enum Sunday for value: Sunday
+        /// </summary>
+        [EnumMember(Value = "Sunday")]
+        Sunday = 7,
+
+        /// <summary>
+        /// Enum Unknown for value: Unknown
+        /// </summary>
+        [EnumMember(Value = "Unknown")]
+        Unknown = 8
+
+    }
+
+}

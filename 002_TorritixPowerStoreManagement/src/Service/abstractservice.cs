@@ -1,0 +1,9 @@
+namespace Torritix.PowerStore.Management.Service
+{
+    /// <summary>
+    /// Abstract service class.
+    /// </summary>
+    public abstract class AbstractService
+    {
+    }
+}

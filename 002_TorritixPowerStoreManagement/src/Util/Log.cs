@@ -1,0 +1,61 @@
+using System;
+
+namespace Torritix.PowerStore.Management.Util
+{
+    /// <summary>
+    /// This class implements a logger for the PowerStore SDK and delegates all
+    /// log calls to a globally registered logger.
+    /// </summary>
+    internal class Log : ILog
+    {
+        private readonly ILogger logger;
+
+        /// <summary>
+        /// The logger passed in is fixed for this instance's lifetime; the only caller shown is
+        /// LogManager, which never passes null.
+        /// </summary>
+        internal Log(ILogger logger)
+        {
+            this.logger = logger;
+        }
+
+        public void Critical(string message)
+        {
+            logger.Log(message: message, logLevel: LogLevel.Critical);
+        }
+
+        public void Debug(string message)
+        {
+            logger.Log(message: message, logLevel: LogLevel.Debug);
+        }
+
+        public void Error(string message)
+        {
+            logger.Log(message: message, logLevel: LogLevel.Error);
+        }
+
+        /// <summary>
+        /// The only method that passes an exception through; every other level logs the message
+        /// alone.
+        /// </summary>
+        public void Error(Exception exception, string message)
+        {
+            logger.Log(message: message, exception: exception, logLevel: LogLevel.Error);
+        }
+
+        public void Info(string message)
+        {
+            logger.Log(message: message, logLevel: LogLevel.Information);
+        }
+
+        public void Trace(string message)
+        {
+            logger.Log(message: message, logLevel: LogLevel.Trace);
+        }
+
+        public void Warn(string message)
+        {
+            logger.Log(message: message, logLevel: LogLevel.Warning);
+        }
+    }
+}

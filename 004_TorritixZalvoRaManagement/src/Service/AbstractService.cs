@@ -1,0 +1,11 @@
+using Torritix.ZalvoRa.Management.Connection;
+
+namespace Torritix.ZalvoRa.Management.Service
+{
+    public abstract class AbstractService
+    {
+        protected AbstractService()
+        {
+        }
+    }
+}
