@@ -214,6 +214,18 @@ namespace Torritix.PowerStore.Client.Model
         /// Enum Performancemetricsnfsv4bynode for "performance_metrics_nfsv4_by_node"
         /// </summary>
         [EnumMember(Value = "performance_metrics_nfsv4_by_node")]
-        Performancemetricsnfsv4bynode = 34
+        Performancemetricsnfsv4bynode = 34,
+
+        /// <summary>
+        /// Enum Volume for "volume"
+        /// </summary>
+        [EnumMember(Value = "volume")]
+        Volume = 35,
+
+        /// <summary>
+        /// Enum Instance for "instance"
+        /// </summary>
+        [EnumMember(Value = "instance")]
+        Instance = 36
     }
 }

@@ -48,6 +48,16 @@ namespace Torritix.PowerStore.Management.Service
             return GetAllHostGroupInstances(IdNameQuery);
          }
 
+         internal HostGroupInstance GetHostGroupByName(string name)
+         {
+            return ProcessNameQuery(q => new HostGroupApi(Configuration).HostGroupGet(q), HostGroupQuery, name);
+         }
+
+         internal List<HostGroupInstance> GetAllHostGroupInstances(string query)
+         {
+            return ProcessQuery(new HostGroupApi(Configuration).HostGroupGetWithHttpInfo, query);
+         }
+
          internal HostGroupInstance GetHostGroup(string id)
          {
             ApiResponse<HostGroupInstance> response = new HostGroupApi(Configuration).HostGroupIdGetWithHttpInfo(id, HostGroupQuery);
@@ -206,7 +216,7 @@ namespace Torritix.PowerStore.Management.Service
          Require.HasName(name);
          // Ids and names may not both be given. If neither is given, the group is created with an
          // empty host list.
-         Require.HasOnlyOne("hostIds", "hostNames", hostIds, hostNames);
+         Require.HasOnlyOneOrNone("hostIds", "hostNames", hostIds, hostNames);
          log.Info($"Create host group {name} on cluster {cluster.GlobalId}");
          var ids = new List<string>();
          // Ids take priority. Names are used only when the id array is empty, and each name is

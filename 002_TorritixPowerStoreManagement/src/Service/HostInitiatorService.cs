@@ -44,6 +44,11 @@ namespace Torritix.PowerStore.Management.Service
             return GetAllHostInstances(HostInitiatorQuery);
          }
 
+         internal List<HostInstance> GetAllHostInstances(string query)
+         {
+            return ProcessQuery(new HostApi(Configuration).HostGetWithHttpInfo, query);
+         }
+
          internal HostInitiatorInstance GetHostInitiatorByPortName(string hostId, string portName)
          {
             // Port names are compared exactly and are case-sensitive. First throws
@@ -94,7 +99,7 @@ namespace Torritix.PowerStore.Management.Service
       public List<HostInitiator> GetHostInitiatorsByHostId(Cluster cluster, string hostId)
       {
          Require.HasCluster(cluster);
-         Require.NotNullOrEmpty(hostId, "hostId");
+         Require.NotNullOrEmpty("hostId", hostId);
          log.Debug($"Get all host initiators for {hostId} on {cluster.GlobalId}");
          List<HostInitiatorInstance> initiators = new Handler(cluster.GetConfiguration()).GetHostInitiators(hostId);
          return HostInitiator.FromList(initiators);
@@ -112,7 +117,7 @@ namespace Torritix.PowerStore.Management.Service
       public List<HostInitiator> GetHostInitiatorsByHostName(Cluster cluster, string hostName)
       {
          Require.HasCluster(cluster);
-         Require.NotNullOrEmpty(hostName, "hostName");
+         Require.NotNullOrEmpty("hostName", hostName);
          log.Debug($"Get all host initiators for {hostName} on {cluster.GlobalId}");
          Host host = hostService.GetHostByName(cluster, hostName);
          return GetHostInitiatorsByHostId(cluster, host.Id);
@@ -135,7 +140,7 @@ namespace Torritix.PowerStore.Management.Service
          // Either hostId or hostName must be supplied, but not both. A non-empty hostName below
          // replaces hostId with the id found by lookup.
          Require.HasOnlyOne("hostId", "hostName", hostId, hostName);
-         Require.NotNullOrEmpty(initiatorPortName, "initiatorPortName");
+         Require.NotNullOrEmpty("initiatorPortName", initiatorPortName);
          // Whichever of hostId and hostName is present appears in the log line.
          log.Debug($"Get host initiator for {hostId ?? hostName}/{initiatorPortName} on {cluster.GlobalId}");
          if (!string.IsNullOrEmpty(hostName))

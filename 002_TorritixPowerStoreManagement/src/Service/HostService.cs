@@ -315,13 +315,13 @@ namespace Torritix.PowerStore.Management.Service
          Require.NotNullOrEmpty("initiatorsToAdd", initiatorsToAdd);
 
          log.Info("Add initiators to host " + id + " on " + cluster.GlobalId);
-         string protocol = InitiatorProtocolTypeEnum.SCSI.ToString();
+         string protocol = InitiatorProtocolTypeEnum.FC.ToString();
          // Only the first initiator decides the protocol for the whole batch. If its lowercased
          // text contains "iqn" or "eui", every entry is sent as iSCSI; otherwise every entry is
-         // sent as SCSI. For example, {"iqn.x", "21:00:…"} is sent entirely as iSCSI.
+         // sent as FC. For example, {"iqn.x", "21:00:…"} is sent entirely as iSCSI.
          if (initiatorsToAdd[0].ToLowerInvariant().Contains("iqn") || initiatorsToAdd[0].ToLowerInvariant().Contains("eui"))
          {
-            protocol = InitiatorProtocolTypeEnum.iSCSI.ToString();
+            protocol = InitiatorProtocolTypeEnum.ISCSI.ToString();
          }
 
          new Handler(cluster.GetConfiguration()).ModifyHostAddInitiators(id, protocol, initiatorsToAdd.ToList());
@@ -343,12 +343,12 @@ namespace Torritix.PowerStore.Management.Service
          Require.NotNullOrEmpty("initiatorsToAdd", initiatorsToAdd);
 
          log.Info("Add initiators to host " + name + " on " + cluster.GlobalId);
-         string protocol = InitiatorProtocolTypeEnum.SCSI.ToString();
+         string protocol = InitiatorProtocolTypeEnum.FC.ToString();
          // The protocol is chosen from the first initiator only, by the same "iqn"/"eui" substring
          // test as the id-based overload, and it applies to every entry in the array.
          if (initiatorsToAdd[0].ToLowerInvariant().Contains("iqn") || initiatorsToAdd[0].ToLowerInvariant().Contains("eui"))
          {
-            protocol = InitiatorProtocolTypeEnum.iSCSI.ToString();
+            protocol = InitiatorProtocolTypeEnum.ISCSI.ToString();
          }
 
          // The lookup comes after protocol detection. An empty or null first entry would fail in
@@ -592,6 +592,16 @@ namespace Torritix.PowerStore.Management.Service
             // The lightweight listing uses the shared id/name query, so only Id and Name are
             // populated on each instance.
             return GetAllHostInstances(IdNameQuery);
+         }
+
+         internal HostInstance GetHostByName(string name)
+         {
+            return ProcessNameQuery(q => new HostApi(Configuration).HostGet(q), HostQuery, name);
+         }
+
+         internal List<HostInstance> GetAllHostInstances(string query)
+         {
+            return ProcessQuery(new HostApi(Configuration).HostGetWithHttpInfo, query);
          }
 
          internal string CreateHost(string name, string osType, string protocol, List<string> initiatorIds, string description = null, string chapSingleUserName = null, string chapSinglePassword = null, string chapMutualUserName = null, string chapMutualPassword = null)

@@ -35,7 +35,7 @@ namespace Torritix.PowerStore.Management.Service
             {
                 // An address is included if its purposes include StorageTargetService, even when
                 // it has other purposes as well. If none qualify, the result is an empty list.
-                if (poolAddress.Purposes.Contains(IpPurposeTypeEnum.StorageTargetService))
+                if (poolAddress.Purposes.Contains(IpPurposeTypeEnum.StorageIscsiTarget))
                 {
                     addresses.Add(poolAddress.Address);
                 }
@@ -59,7 +59,7 @@ namespace Torritix.PowerStore.Management.Service
             {
                 // A port qualifies if IScsi is among its current usages. Ports that are only
                 // configured but not in use are left out.
-                if (targetIpPort.CurrentUsages.Contains(IpPortUsageEnum.IScsi))
+                if (targetIpPort.CurrentUsages.Contains(IpPortUsageEnum.ISCSI))
                 {
                     ipPorts.Add(new IpPort(targetIpPort));
                 }

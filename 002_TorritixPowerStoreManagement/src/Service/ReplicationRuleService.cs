@@ -256,6 +256,11 @@ namespace Torritix.PowerStore.Management.Service
                 ReplicationRuleApi api = new ReplicationRuleApi(Configuration);
                 return api.ReplicationRuleGet(query);
             }
+
+            internal ReplicationRuleInstance GetReplicationRuleByName(String name)
+            {
+                return ProcessNameQuery(GetAllReplicationRuleInstances, ReplicationRuleQuery, name);
+            }
             
             internal List<ReplicationRuleInstance> GetReplicationRules()
             {

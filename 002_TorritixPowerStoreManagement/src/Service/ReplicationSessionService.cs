@@ -9,6 +9,7 @@ using Torritix.PowerStore.Management.Connection;
 using Torritix.PowerStore.Management.Model;
 using Torritix.PowerStore.Management.Service.Handler;
 using Torritix.PowerStore.Management.Util;
+using ResourceTypeEnum = Torritix.PowerStore.Management.Model.ResourceTypeEnum;
 
 namespace Torritix.PowerStore.Management.Service
 {
@@ -308,7 +309,7 @@ namespace Torritix.PowerStore.Management.Service
             
             internal ReplicationSessionInstance GetReplicationSessionByResourceId(String id)
             {
-                // GetAllSessions is inherited from the base handler; the resource id is appended
+                // GetAllSessions is declared below; the resource id is appended
                 // to the query text as it stands.
                 var rss = GetAllSessions(ReplicationSessionQuery + "&local_resource_id=eq." + id);
 
@@ -340,6 +341,13 @@ namespace Torritix.PowerStore.Management.Service
             internal List<ReplicationSessionInstance> GetReplicationSessionsLw(String resourceType)
             {
                 return GetAllSessions("id&resource_type=eq." + resourceType);
+            }
+
+            private List<ReplicationSessionInstance> GetAllSessions(string query)
+            {
+                // Sessions have no name field, so the pages are ordered by id.
+                ReplicationSessionApi api = new ReplicationSessionApi(Configuration);
+                return ProcessQuery(api.ReplicationSessionGetWithHttpInfo, query, null, OrderByPropertyType.Id);
             }
 
             internal void PauseSession(string id)

@@ -457,8 +457,8 @@ namespace Torritix.PowerStore.Management.Service
         /// <param name="cluster">Details of PowerStore cluster on which the volume and host exist</param>
         /// <param name="id">ID of the volume that is to be attached to the host</param>
         /// <param name="hostId">ID of host to which the volume is to be attached</param>
-        /// <param name="logicalUnitNumber">Logical unit number for mapping the attached volume</param>
-        public void AttachVolumeToHost(Cluster cluster, string id, string hostId, int logicalUnitNumber)
+        /// <param name="logicalUnitNumber">Logical unit number for mapping the attached volume; when not given the cluster picks it</param>
+        public void AttachVolumeToHost(Cluster cluster, string id, string hostId, int? logicalUnitNumber = null)
         {
             Require.HasCluster(cluster);
             Require.HasId(id);
@@ -479,8 +479,8 @@ namespace Torritix.PowerStore.Management.Service
         /// <param name="cluster">Details of PowerStore cluster on which the volume and host group exist</param>
         /// <param name="id">ID of the volume that is to be attached to the host</param>
         /// <param name="hostGroupId">ID of host group to which the volume is to be attached</param>
-        /// <param name="logicalUnitNumber">Logical unit number for mapping the attached volume</param>
-        public void AttachVolumeToHostGroup(Cluster cluster, string id, string hostGroupId, int logicalUnitNumber)
+        /// <param name="logicalUnitNumber">Logical unit number for mapping the attached volume; when not given the cluster picks it</param>
+        public void AttachVolumeToHostGroup(Cluster cluster, string id, string hostGroupId, int? logicalUnitNumber = null)
         {
             Require.HasCluster(cluster);
             Require.HasId(id);
@@ -806,7 +806,7 @@ namespace Torritix.PowerStore.Management.Service
         /// <param name="backupSnapshotDescription">Description for the backup snapshot</param>
         /// <returns>Details of refresh volume</returns>
         public Volume RefreshVolumeFromSnapshot(Cluster cluster, string volumeId, string volumeName, string snapshotId,
-            string snapshotName, bool createBackupSnapshot, string backupSnapshotName, string backupSnapshotDescription)
+            string snapshotName = null, bool createBackupSnapshot = false, string backupSnapshotName = null, string backupSnapshotDescription = null)
         {
             Require.HasCluster(cluster);
             // Exactly one of snapshot Id and snapshot name must be given.
@@ -1801,7 +1801,7 @@ namespace Torritix.PowerStore.Management.Service
             /// <param name="hostId">ID of host to be attached</param>
             /// <param name="hostGroupId">ID of host group to be attached</param>
             /// <param name="logicalUnitNumber">Logical unit number to be used</param>
-            internal void AttachVolume(string volumeId, string hostId, string hostGroupId, int logicalUnitNumber)
+            internal void AttachVolume(string volumeId, string hostId, string hostGroupId, int? logicalUnitNumber)
             {
                 // Exactly one of the host Id and host group Id is expected to be set; the service
                 // callers always send the other one as null.

@@ -77,7 +77,7 @@ namespace Torritix.PowerStore.Management.Service.Handler
 
                 // When the first response is not paged, the list is returned unsorted and
                 // unmerged, and nothing is added to pagedQueries.
-                if (!page.IsPaged)
+                if (!page.IsPaged && pagedQueries.Count == 0)
                 {
                     return instances;
                 }

@@ -1,22 +1,22 @@
 using System;
 using System.Collections.Generic;
 using RestSharp;
-using Torritix.JalvoDex.Client.Client;
-using Torritix.JalvoDex.Client.Model;
+using Torritix.PowerStore.Client.Client;
+using Torritix.PowerStore.Client.Model;
 
-namespace Torritix.JalvoDex.Client.Api
+namespace Torritix.PowerStore.Client.Api
 {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class ReplicationRuleApi : IReplicationRuleApi, IReplicationRuleApiSync, Torritix.JalvoDex.Client.Client.IApiAccessor, IReplicationRuleApiAsync
+    public class ReplicationRuleApi : IReplicationRuleApi, IReplicationRuleApiSync, Torritix.PowerStore.Client.Client.IApiAccessor, IReplicationRuleApiAsync
     {
         /// <summary>
         /// Starts as a factory that never yields an exception, so an instance whose constructors
         /// did not run would treat every reply as success. All three constructors replace it with
         /// the default factory.
         /// </summary>
-        private Torritix.JalvoDex.Client.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+        private Torritix.PowerStore.Client.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ReplicationRuleApi"/> class
@@ -34,16 +34,16 @@ namespace Torritix.JalvoDex.Client.Api
             // Settings from the given base path are merged over the global instance. A null base
             // path, as passed by the parameterless constructor, leaves the global base path in
             // effect.
-            this.Configuration = Torritix.JalvoDex.Client.Client.Configuration.MergeConfigurations(
-                Torritix.JalvoDex.Client.Client.GlobalConfiguration.Instance,
-                new Torritix.JalvoDex.Client.Client.Configuration { BasePath = basePath }
+            this.Configuration = Torritix.PowerStore.Client.Client.Configuration.MergeConfigurations(
+                Torritix.PowerStore.Client.Client.GlobalConfiguration.Instance,
+                new Torritix.PowerStore.Client.Client.Configuration { BasePath = basePath }
             );
             // The blocking and awaitable clients are separate objects built from the same merged
             // base path. Replacing one through its property does not change the other, so calls of
             // the two forms may go to different hosts.
-            this.Client = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.AsynchronousClient = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Torritix.JalvoDex.Client.Client.Configuration.DefaultExceptionFactory;
+            this.Client = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Torritix.PowerStore.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -52,19 +52,19 @@ namespace Torritix.JalvoDex.Client.Api
         /// </summary>
         /// <param name="configuration">An instance of Configuration</param>
         /// <returns></returns>
-        public ReplicationRuleApi(Torritix.JalvoDex.Client.Client.Configuration configuration)
+        public ReplicationRuleApi(Torritix.PowerStore.Client.Client.Configuration configuration)
         {
             if (configuration == null) throw new ArgumentNullException("configuration");
 
             // The caller's configuration is merged with the global one rather than used directly,
             // so values it leaves unset come from the global instance.
-            this.Configuration = Torritix.JalvoDex.Client.Client.Configuration.MergeConfigurations(
-                Torritix.JalvoDex.Client.Client.GlobalConfiguration.Instance,
+            this.Configuration = Torritix.PowerStore.Client.Client.Configuration.MergeConfigurations(
+                Torritix.PowerStore.Client.Client.GlobalConfiguration.Instance,
                 configuration
             );
-            this.Client = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.AsynchronousClient = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            ExceptionFactory = Torritix.JalvoDex.Client.Client.Configuration.DefaultExceptionFactory;
+            this.Client = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            ExceptionFactory = Torritix.PowerStore.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="asyncClient">The client interface for asynchronous API access.</param>
         /// <param name="configuration">The configuration object.</param>
-        public ReplicationRuleApi(Torritix.JalvoDex.Client.Client.ISynchronousClient client, Torritix.JalvoDex.Client.Client.IAsynchronousClient asyncClient, Torritix.JalvoDex.Client.Client.IReadableConfiguration configuration)
+        public ReplicationRuleApi(Torritix.PowerStore.Client.Client.ISynchronousClient client, Torritix.PowerStore.Client.Client.IAsynchronousClient asyncClient, Torritix.PowerStore.Client.Client.IReadableConfiguration configuration)
         {
             if (client == null) throw new ArgumentNullException("client");
             if (asyncClient == null) throw new ArgumentNullException("asyncClient");
@@ -86,18 +86,18 @@ namespace Torritix.JalvoDex.Client.Api
             this.Client = client;
             this.AsynchronousClient = asyncClient;
             this.Configuration = configuration;
-            this.ExceptionFactory = Torritix.JalvoDex.Client.Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Torritix.PowerStore.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
         /// The client for accessing this underlying API asynchronously.
         /// </summary>
-        public Torritix.JalvoDex.Client.Client.IAsynchronousClient AsynchronousClient { get; set; }
+        public Torritix.PowerStore.Client.Client.IAsynchronousClient AsynchronousClient { get; set; }
 
         /// <summary>
         /// The client for accessing this underlying API synchronously.
         /// </summary>
-        public Torritix.JalvoDex.Client.Client.ISynchronousClient Client { get; set; }
+        public Torritix.PowerStore.Client.Client.ISynchronousClient Client { get; set; }
 
         /// <summary>
         /// Gets the base path of the API client.
@@ -114,12 +114,12 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets or sets the configuration object
         /// </summary>
         /// <value>An instance of the Configuration</value>
-        public Torritix.JalvoDex.Client.Client.IReadableConfiguration Configuration {get; set;}
+        public Torritix.PowerStore.Client.Client.IReadableConfiguration Configuration {get; set;}
 
         /// <summary>
         /// Provides a factory method hook for the creation of exceptions.
         /// </summary>
-        public Torritix.JalvoDex.Client.Client.ExceptionFactory ExceptionFactory
+        public Torritix.PowerStore.Client.Client.ExceptionFactory ExceptionFactory
         {
             // Throws on every read when more than one handler has been combined with +=, because
             // only one exception could be returned and the rest would be lost. A null factory
@@ -139,14 +139,14 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets replication rules
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>List&lt;ReplicationRuleInstance&gt;</returns>
         public List<ReplicationRuleInstance> ReplicationRuleGet(string select)
         {
              // The blocking wrapper drops the status and headers and returns only the deserialized
              // list. The list may be null if the reply had no body.
-             Torritix.JalvoDex.Client.Client.ApiResponse<List<ReplicationRuleInstance>> localVarResponse = ReplicationRuleGetWithHttpInfo(select);
+             Torritix.PowerStore.Client.Client.ApiResponse<List<ReplicationRuleInstance>> localVarResponse = ReplicationRuleGetWithHttpInfo(select);
              return localVarResponse.Data;
         }
 
@@ -154,12 +154,12 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets replication rules
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>ApiResponse of List&lt;ReplicationRuleInstance&gt;</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse< List<ReplicationRuleInstance> > ReplicationRuleGetWithHttpInfo(string select)
+        public Torritix.PowerStore.Client.Client.ApiResponse< List<ReplicationRuleInstance> > ReplicationRuleGetWithHttpInfo(string select)
         {
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             // GET sends no body, so the list of content types is empty and no Content-Type header
             // is added unless SelectHeaderContentType returns a value for an empty list.
@@ -171,23 +171,23 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // A null select leaves the query parameter out, so the server returns every property.
             // A non-null value is sent as one comma-separated string, for example "id,name".
             if (select != null)
-            localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
                 // The credentials are read from Configuration on every call, so changes to it take
                 // effect on the next request.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -210,14 +210,14 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets replication rules
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>Task of List&lt;ReplicationRuleInstance&gt;</returns>
         public async System.Threading.Tasks.Task<List<ReplicationRuleInstance>> ReplicationRuleGetAsync(string select)
         {
              // Awaits the full-response form and returns only its Data. Failures surface as the
              // factory's exception from that call.
-             Torritix.JalvoDex.Client.Client.ApiResponse<List<ReplicationRuleInstance>> localVarResponse = await ReplicationRuleGetAsyncWithHttpInfo(select);
+             Torritix.PowerStore.Client.Client.ApiResponse<List<ReplicationRuleInstance>> localVarResponse = await ReplicationRuleGetAsyncWithHttpInfo(select);
              return localVarResponse.Data;
 
         }
@@ -226,13 +226,13 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets replication rules
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>Task of ApiResponse (List&lt;ReplicationRuleInstance&gt;)</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<List<ReplicationRuleInstance>>> ReplicationRuleGetAsyncWithHttpInfo(string select)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<List<ReplicationRuleInstance>>> ReplicationRuleGetAsyncWithHttpInfo(string select)
         {
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -258,13 +258,13 @@ namespace Torritix.JalvoDex.Client.Api
 
 
             if (select != null)
-            localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -283,7 +283,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// Deletes replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <returns></returns>
         public void ReplicationRuleIdDelete(string id)
@@ -297,16 +297,16 @@ namespace Torritix.JalvoDex.Client.Api
         /// Deletes replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <returns>ApiResponse of Object(void)</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse<object> ReplicationRuleIdDeleteWithHttpInfo(string id)
+        public Torritix.PowerStore.Client.Client.ApiResponse<object> ReplicationRuleIdDeleteWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdDelete");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdDelete");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -316,20 +316,20 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The id fills the {id} placeholder in "/replication_rule/{id}". For example, id "7"
             // makes the path "/replication_rule/7".
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -349,7 +349,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// Deletes replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task ReplicationRuleIdDeleteAsync(string id)
@@ -362,16 +362,16 @@ namespace Torritix.JalvoDex.Client.Api
         /// Deletes replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<Object>> ReplicationRuleIdDeleteAsyncWithHttpInfo(string id)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<Object>> ReplicationRuleIdDeleteAsyncWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdDelete");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdDelete");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -393,12 +393,12 @@ namespace Torritix.JalvoDex.Client.Api
             }
 
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -417,13 +417,13 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets specific replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>ReplicationRuleInstance</returns>
         public ReplicationRuleInstance ReplicationRuleIdGet(string id, string select)
         {
-             Torritix.JalvoDex.Client.Client.ApiResponse<ReplicationRuleInstance> localVarResponse = ReplicationRuleIdGetWithHttpInfo(id, select);
+             Torritix.PowerStore.Client.Client.ApiResponse<ReplicationRuleInstance> localVarResponse = ReplicationRuleIdGetWithHttpInfo(id, select);
              return localVarResponse.Data;
         }
 
@@ -431,17 +431,17 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets specific replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>ApiResponse of ReplicationRuleInstance</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse< ReplicationRuleInstance > ReplicationRuleIdGetWithHttpInfo(string id, string select)
+        public Torritix.PowerStore.Client.Client.ApiResponse< ReplicationRuleInstance > ReplicationRuleIdGetWithHttpInfo(string id, string select)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdGet");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdGet");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -451,22 +451,22 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
             // select is optional here as well. Only id is required, and a null id throws before
             // any request is built.
             if (select != null)
-            localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -486,13 +486,13 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets specific replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>Task of ReplicationRuleInstance</returns>
         public async System.Threading.Tasks.Task<ReplicationRuleInstance> ReplicationRuleIdGetAsync(string id, string select)
         {
-             Torritix.JalvoDex.Client.Client.ApiResponse<ReplicationRuleInstance> localVarResponse = await ReplicationRuleIdGetAsyncWithHttpInfo(id, select);
+             Torritix.PowerStore.Client.Client.ApiResponse<ReplicationRuleInstance> localVarResponse = await ReplicationRuleIdGetAsyncWithHttpInfo(id, select);
              return localVarResponse.Data;
 
         }
@@ -501,17 +501,17 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets specific replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="select">Retrieve only specific properties by using a comma-separated list of property names (optional)</param>
         /// <returns>Task of ApiResponse (ReplicationRuleInstance)</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<ReplicationRuleInstance>> ReplicationRuleIdGetAsyncWithHttpInfo(string id, string select)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<ReplicationRuleInstance>> ReplicationRuleIdGetAsyncWithHttpInfo(string id, string select)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdGet");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdGet");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -533,15 +533,15 @@ namespace Torritix.JalvoDex.Client.Api
             }
 
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
             if (select != null)
-            localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -560,7 +560,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// Modifies replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="body"></param>
         /// <returns></returns>
@@ -573,17 +573,17 @@ namespace Torritix.JalvoDex.Client.Api
         /// Modifies replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="body"></param>
         /// <returns>ApiResponse of Object(void)</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse<object> ReplicationRuleIdPatchWithHttpInfo(string id, ReplicationRuleModify body)
+        public Torritix.PowerStore.Client.Client.ApiResponse<object> ReplicationRuleIdPatchWithHttpInfo(string id, ReplicationRuleModify body)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdPatch");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdPatch");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             // PATCH and POST carry a JSON body, so application/json is listed as the only content
             // type.
@@ -596,13 +596,13 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
             // A null body is not rejected here, unlike id. It is passed to the client as is, and
             // what the PATCH then sends depends on how the client serializes null.
             localVarRequestOptions.Data = body;
@@ -610,7 +610,7 @@ namespace Torritix.JalvoDex.Client.Api
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -630,7 +630,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// Modifies replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="body"></param>
         /// <returns>Task of void</returns>
@@ -644,17 +644,17 @@ namespace Torritix.JalvoDex.Client.Api
         /// Modifies replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id"></param>
         /// <param name="body"></param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<Object>> ReplicationRuleIdPatchAsyncWithHttpInfo(string id, ReplicationRuleModify body)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<Object>> ReplicationRuleIdPatchAsyncWithHttpInfo(string id, ReplicationRuleModify body)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdPatch");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling ReplicationRuleApi->ReplicationRuleIdPatch");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 "application/json"
@@ -676,13 +676,13 @@ namespace Torritix.JalvoDex.Client.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
             }
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id)); // path parameter
             localVarRequestOptions.Data = body;
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -701,14 +701,14 @@ namespace Torritix.JalvoDex.Client.Api
         /// Creates replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body"></param>
         /// <returns>CreateResponse</returns>
         public CreateResponse ReplicationRulePost(ReplicationRuleCreate body)
         {
              // Returns only the create reply's data. Status and headers are available from the
              // WithHttpInfo form.
-             Torritix.JalvoDex.Client.Client.ApiResponse<CreateResponse> localVarResponse = ReplicationRulePostWithHttpInfo(body);
+             Torritix.PowerStore.Client.Client.ApiResponse<CreateResponse> localVarResponse = ReplicationRulePostWithHttpInfo(body);
              return localVarResponse.Data;
         }
 
@@ -716,16 +716,16 @@ namespace Torritix.JalvoDex.Client.Api
         /// Creates replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body"></param>
         /// <returns>ApiResponse of CreateResponse</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse< CreateResponse > ReplicationRulePostWithHttpInfo(ReplicationRuleCreate body)
+        public Torritix.PowerStore.Client.Client.ApiResponse< CreateResponse > ReplicationRulePostWithHttpInfo(ReplicationRuleCreate body)
         {
             // verify the required parameter 'body' is set
             if (body == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'body' when calling ReplicationRuleApi->ReplicationRulePost");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'body' when calling ReplicationRuleApi->ReplicationRulePost");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 "application/json"
@@ -736,10 +736,10 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The body is serialized by the client with the Content-Type chosen above, which is
@@ -749,7 +749,7 @@ namespace Torritix.JalvoDex.Client.Api
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
@@ -769,12 +769,12 @@ namespace Torritix.JalvoDex.Client.Api
         /// Creates replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body"></param>
         /// <returns>Task of CreateResponse</returns>
         public async System.Threading.Tasks.Task<CreateResponse> ReplicationRulePostAsync(ReplicationRuleCreate body)
         {
-             Torritix.JalvoDex.Client.Client.ApiResponse<CreateResponse> localVarResponse = await ReplicationRulePostAsyncWithHttpInfo(body);
+             Torritix.PowerStore.Client.Client.ApiResponse<CreateResponse> localVarResponse = await ReplicationRulePostAsyncWithHttpInfo(body);
              return localVarResponse.Data;
 
         }
@@ -783,16 +783,16 @@ namespace Torritix.JalvoDex.Client.Api
         /// Creates replication rule
         ///  [required roles: MANAGE_REPLICATION, MANAGE_REMOTE_ANALYTICS | resource type: replication_rule]
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body"></param>
         /// <returns>Task of ApiResponse (CreateResponse)</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<CreateResponse>> ReplicationRulePostAsyncWithHttpInfo(ReplicationRuleCreate body)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<CreateResponse>> ReplicationRulePostAsyncWithHttpInfo(ReplicationRuleCreate body)
         {
             // verify the required parameter 'body' is set
             if (body == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'body' when calling ReplicationRuleApi->ReplicationRulePost");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'body' when calling ReplicationRuleApi->ReplicationRulePost");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 "application/json"
@@ -819,7 +819,7 @@ namespace Torritix.JalvoDex.Client.Api
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request

@@ -1,7 +1,7 @@
-namespace Torritix.JalvoDex.Client.Api
+namespace Torritix.PowerStore.Client.Api
 {
-    using Torritix.JalvoDex.Client.Client;
-    using Torritix.JalvoDex.Client.Model;
+    using Torritix.PowerStore.Client.Client;
+    using Torritix.PowerStore.Client.Model;
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
@@ -9,14 +9,14 @@ namespace Torritix.JalvoDex.Client.Api
     /// <summary>
     ///
     /// </summary>
-    public class SmtpConfigApi : ISmtpConfigApi, ISmtpConfigApiSync, Torritix.JalvoDex.Client.Client.IApiAccessor, ISmtpConfigApiAsync
+    public class SmtpConfigApi : ISmtpConfigApi, ISmtpConfigApiSync, Torritix.PowerStore.Client.Client.IApiAccessor, ISmtpConfigApiAsync
     {
         /// <summary>
         /// Until a constructor replaces it, this factory turns every response into null, so no
         /// response would ever raise an error. Every constructor shown overwrites it with
         /// Configuration.DefaultExceptionFactory.
         /// </summary>
-        private Torritix.JalvoDex.Client.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+        private Torritix.PowerStore.Client.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="SmtpConfigApi"/> class
@@ -39,15 +39,15 @@ namespace Torritix.JalvoDex.Client.Api
             // GlobalConfiguration.Instance, so a null basePath here leaves the global base path in
             // effect. The merged BasePath, not the raw argument, is what the clients below
             // receive.
-            this.Configuration = Torritix.JalvoDex.Client.Client.Configuration.MergeConfigurations(
-                Torritix.JalvoDex.Client.Client.GlobalConfiguration.Instance,
-                new Torritix.JalvoDex.Client.Client.Configuration { BasePath = basePath }
+            this.Configuration = Torritix.PowerStore.Client.Client.Configuration.MergeConfigurations(
+                Torritix.PowerStore.Client.Client.GlobalConfiguration.Instance,
+                new Torritix.PowerStore.Client.Client.Configuration { BasePath = basePath }
             );
             // The blocking and async calls go through separate ApiClient instances that are both
             // built from the same merged base path.
-            this.Client = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.AsynchronousClient = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Torritix.JalvoDex.Client.Client.Configuration.DefaultExceptionFactory;
+            this.Client = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Torritix.PowerStore.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -56,19 +56,19 @@ namespace Torritix.JalvoDex.Client.Api
         /// </summary>
         /// <param name="configuration">An instance of Configuration</param>
         /// <returns></returns>
-        public SmtpConfigApi(Torritix.JalvoDex.Client.Client.Configuration configuration)
+        public SmtpConfigApi(Torritix.PowerStore.Client.Client.Configuration configuration)
         {
             // This check runs before merging, so a null configuration is rejected instead of
             // silently falling back to the global settings.
             if (configuration == null) throw new ArgumentNullException("configuration");
 
-            this.Configuration = Torritix.JalvoDex.Client.Client.Configuration.MergeConfigurations(
-                Torritix.JalvoDex.Client.Client.GlobalConfiguration.Instance,
+            this.Configuration = Torritix.PowerStore.Client.Client.Configuration.MergeConfigurations(
+                Torritix.PowerStore.Client.Client.GlobalConfiguration.Instance,
                 configuration
             );
-            this.Client = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.AsynchronousClient = new Torritix.JalvoDex.Client.Client.ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Torritix.JalvoDex.Client.Client.Configuration.DefaultExceptionFactory;
+            this.Client = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Torritix.PowerStore.Client.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Torritix.PowerStore.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="asyncClient">The client interface for asynchronous API access.</param>
         /// <param name="configuration">The configuration object.</param>
-        public SmtpConfigApi(Torritix.JalvoDex.Client.Client.ISynchronousClient client, Torritix.JalvoDex.Client.Client.IAsynchronousClient asyncClient, Torritix.JalvoDex.Client.Client.IReadableConfiguration configuration)
+        public SmtpConfigApi(Torritix.PowerStore.Client.Client.ISynchronousClient client, Torritix.PowerStore.Client.Client.IAsynchronousClient asyncClient, Torritix.PowerStore.Client.Client.IReadableConfiguration configuration)
         {
             // All three arguments are required. Unlike the other constructors, this one uses the
             // supplied configuration as given and does not merge it with
@@ -92,18 +92,18 @@ namespace Torritix.JalvoDex.Client.Api
             this.Configuration = configuration;
             // The default factory is installed here as well, so injected clients still have failed
             // responses turned into exceptions.
-            this.ExceptionFactory = Torritix.JalvoDex.Client.Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Torritix.PowerStore.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
         /// The client for accessing this underlying API asynchronously.
         /// </summary>
-        public Torritix.JalvoDex.Client.Client.IAsynchronousClient AsynchronousClient { get; set; }
+        public Torritix.PowerStore.Client.Client.IAsynchronousClient AsynchronousClient { get; set; }
 
         /// <summary>
         /// The client for accessing this underlying API synchronously.
         /// </summary>
-        public Torritix.JalvoDex.Client.Client.ISynchronousClient Client { get; set; }
+        public Torritix.PowerStore.Client.Client.ISynchronousClient Client { get; set; }
 
         /// <summary>
         /// Gets the base path of the API client.
@@ -121,12 +121,12 @@ namespace Torritix.JalvoDex.Client.Api
         /// Gets or sets the configuration object
         /// </summary>
         /// <value>An instance of the Configuration</value>
-        public Torritix.JalvoDex.Client.Client.IReadableConfiguration Configuration { get; set; }
+        public Torritix.PowerStore.Client.Client.IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Provides a factory method hook for the creation of exceptions.
         /// </summary>
-        public Torritix.JalvoDex.Client.Client.ExceptionFactory ExceptionFactory
+        public Torritix.PowerStore.Client.Client.ExceptionFactory ExceptionFactory
         {
             get
             {
@@ -146,7 +146,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Items
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>List&lt;SmtpConfigInstance&gt;</returns>
         public List<SmtpConfigInstance> SmtpConfigGet(string select)
@@ -160,12 +160,12 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Items
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>ApiResponse of List&lt;SmtpConfigInstance&gt;</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse<List<SmtpConfigInstance>> SmtpConfigGetWithHttpInfo(string select)
+        public Torritix.PowerStore.Client.Client.ApiResponse<List<SmtpConfigInstance>> SmtpConfigGetWithHttpInfo(string select)
         {
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -177,26 +177,26 @@ namespace Torritix.JalvoDex.Client.Api
 
             // The content-type list is empty for this GET, so the selected value may be null; the
             // header is only added when a value comes back.
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // A null select omits the query parameter entirely, and the server then returns its
             // default property set. An empty string is not null, so it is still sent as an empty
             // select value.
-            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
-            Torritix.JalvoDex.Client.Client.ApiResponse<List<SmtpConfigInstance>> localVarResponse = this.Client.Get<List<SmtpConfigInstance>>("/smtp_config", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<List<SmtpConfigInstance>> localVarResponse = this.Client.Get<List<SmtpConfigInstance>>("/smtp_config", localVarRequestOptions, this.Configuration);
             // A null factory skips error translation, and the response is then returned unchanged
             // whatever its status.
             if (ExceptionFactory != null)
@@ -214,7 +214,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Items
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>Task of List&lt;SmtpConfigInstance&gt;</returns>
         public async System.Threading.Tasks.Task<List<SmtpConfigInstance>> SmtpConfigGetAsync(string select)
@@ -229,13 +229,13 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Items
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>Task of ApiResponse (List&lt;SmtpConfigInstance&gt;)</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<List<SmtpConfigInstance>>> SmtpConfigGetAsyncWithHttpInfo(string select)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<List<SmtpConfigInstance>>> SmtpConfigGetAsyncWithHttpInfo(string select)
         {
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -256,18 +256,18 @@ namespace Torritix.JalvoDex.Client.Api
             foreach (string _accept in _accepts)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
-            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
 
-            Torritix.JalvoDex.Client.Client.ApiResponse<List<SmtpConfigInstance>> localVarResponse = await this.AsynchronousClient.GetAsync<List<SmtpConfigInstance>>("/smtp_config", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<List<SmtpConfigInstance>> localVarResponse = await this.AsynchronousClient.GetAsync<List<SmtpConfigInstance>>("/smtp_config", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {
@@ -281,7 +281,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Properties
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>SmtpConfigInstance</returns>
@@ -294,17 +294,17 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Properties
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>ApiResponse of SmtpConfigInstance</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse<SmtpConfigInstance> SmtpConfigIdGetWithHttpInfo(string id, string select)
+        public Torritix.PowerStore.Client.Client.ApiResponse<SmtpConfigInstance> SmtpConfigIdGetWithHttpInfo(string id, string select)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdGet");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdGet");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -314,26 +314,26 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The id is only checked for null, so an empty id still reaches the path template.
             // ParameterToString with a null format turns it into the value placed in {id}.
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
-            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
+            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
-            Torritix.JalvoDex.Client.Client.ApiResponse<SmtpConfigInstance> localVarResponse = this.Client.Get<SmtpConfigInstance>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<SmtpConfigInstance> localVarResponse = this.Client.Get<SmtpConfigInstance>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("SmtpConfigIdGet", localVarResponse);
@@ -346,7 +346,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Properties
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>Task of SmtpConfigInstance</returns>
@@ -360,17 +360,17 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Get Properties
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="select">Selects the properties to return, in an extended OData syntax. By default, returns the properties listed as &#39;Included by default&#39; in this document. <b>NOTE:</b> Properties not listed in the Properties section of this document are NOT supported. (optional)</param>
         /// <returns>Task of ApiResponse (SmtpConfigInstance)</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<SmtpConfigInstance>> SmtpConfigIdGetAsyncWithHttpInfo(string id, string select)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<SmtpConfigInstance>> SmtpConfigIdGetAsyncWithHttpInfo(string id, string select)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdGet");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdGet");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -386,19 +386,19 @@ namespace Torritix.JalvoDex.Client.Api
             foreach (string _accept in _accepts)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
-            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
+            if (select != null) localVarRequestOptions.QueryParameters.Add(Torritix.PowerStore.Client.Client.ClientUtils.ParameterToMultiMap("", "select", select));
 
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
 
-            Torritix.JalvoDex.Client.Client.ApiResponse<SmtpConfigInstance> localVarResponse = await this.AsynchronousClient.GetAsync<SmtpConfigInstance>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<SmtpConfigInstance> localVarResponse = await this.AsynchronousClient.GetAsync<SmtpConfigInstance>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {
@@ -412,7 +412,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Modify the properties of the SMTP configuration instance
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns></returns>
@@ -426,20 +426,20 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Modify the properties of the SMTP configuration instance
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns>ApiResponse of Object(void)</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse<Object> SmtpConfigIdPatchWithHttpInfo(string id, SmtpConfigModify body)
+        public Torritix.PowerStore.Client.Client.ApiResponse<Object> SmtpConfigIdPatchWithHttpInfo(string id, SmtpConfigModify body)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdPatch");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdPatch");
             // verify the required parameter 'body' is set
             if (body == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdPatch");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdPatch");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
                 "application/json"
@@ -450,13 +450,13 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
             // The body is attached as request data and sent with the JSON content type selected
             // above. The response is typed as Object because the caller receives no payload.
             localVarRequestOptions.Data = body;
@@ -465,11 +465,11 @@ namespace Torritix.JalvoDex.Client.Api
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
-            Torritix.JalvoDex.Client.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("SmtpConfigIdPatch", localVarResponse);
@@ -482,7 +482,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Modify the properties of the SMTP configuration instance
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns>Task of void</returns>
@@ -495,20 +495,20 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Modify the properties of the SMTP configuration instance
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<Object>> SmtpConfigIdPatchAsyncWithHttpInfo(string id, SmtpConfigModify body)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<Object>> SmtpConfigIdPatchAsyncWithHttpInfo(string id, SmtpConfigModify body)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdPatch");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdPatch");
             // verify the required parameter 'body' is set
             if (body == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdPatch");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdPatch");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
                 "application/json"
@@ -525,19 +525,19 @@ namespace Torritix.JalvoDex.Client.Api
             foreach (string _accept in _accepts)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
             localVarRequestOptions.Data = body;
 
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
 
-            Torritix.JalvoDex.Client.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/smtp_config/{id}", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {
@@ -551,7 +551,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Test SMTP configuration for given recipient
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns></returns>
@@ -563,20 +563,20 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Test SMTP configuration for given recipient
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns>ApiResponse of Object(void)</returns>
-        public Torritix.JalvoDex.Client.Client.ApiResponse<Object> SmtpConfigIdTestPostWithHttpInfo(string id, SmtpConfigTest body)
+        public Torritix.PowerStore.Client.Client.ApiResponse<Object> SmtpConfigIdTestPostWithHttpInfo(string id, SmtpConfigTest body)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdTestPost");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdTestPost");
             // verify the required parameter 'body' is set
             if (body == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdTestPost");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdTestPost");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
                 "application/json"
@@ -587,13 +587,13 @@ namespace Torritix.JalvoDex.Client.Api
                 "application/json"
             };
 
-            var localVarContentType = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Torritix.JalvoDex.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = Torritix.PowerStore.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
             // The test message settings, including the recipient, travel in the POST body. Only
             // the id is placed in the path.
             localVarRequestOptions.Data = body;
@@ -602,11 +602,11 @@ namespace Torritix.JalvoDex.Client.Api
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
-            Torritix.JalvoDex.Client.Client.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/smtp_config/{id}/test", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/smtp_config/{id}/test", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("SmtpConfigIdTestPost", localVarResponse);
@@ -619,7 +619,7 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Test SMTP configuration for given recipient
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns>Task of void</returns>
@@ -632,20 +632,20 @@ namespace Torritix.JalvoDex.Client.Api
         /// <summary>
         /// Test SMTP configuration for given recipient
         /// </summary>
-        /// <exception cref="Torritix.JalvoDex.Client.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="Torritix.PowerStore.Client.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Target entity Id</param>
         /// <param name="body"></param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Torritix.JalvoDex.Client.Client.ApiResponse<Object>> SmtpConfigIdTestPostAsyncWithHttpInfo(string id, SmtpConfigTest body)
+        public async System.Threading.Tasks.Task<Torritix.PowerStore.Client.Client.ApiResponse<Object>> SmtpConfigIdTestPostAsyncWithHttpInfo(string id, SmtpConfigTest body)
         {
             // verify the required parameter 'id' is set
             if (id == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdTestPost");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'id' when calling SmtpConfigApi->SmtpConfigIdTestPost");
             // verify the required parameter 'body' is set
             if (body == null)
-                throw new Torritix.JalvoDex.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdTestPost");
+                throw new Torritix.PowerStore.Client.Client.ApiException(400, "Missing required parameter 'body' when calling SmtpConfigApi->SmtpConfigIdTestPost");
 
-            Torritix.JalvoDex.Client.Client.RequestOptions localVarRequestOptions = new Torritix.JalvoDex.Client.Client.RequestOptions();
+            Torritix.PowerStore.Client.Client.RequestOptions localVarRequestOptions = new Torritix.PowerStore.Client.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
                 "application/json"
@@ -662,19 +662,19 @@ namespace Torritix.JalvoDex.Client.Api
             foreach (string _accept in _accepts)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
-            localVarRequestOptions.PathParameters.Add("id", Torritix.JalvoDex.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
+            localVarRequestOptions.PathParameters.Add("id", Torritix.PowerStore.Client.Client.ClientUtils.ParameterToString(id, null)); // path parameter
             localVarRequestOptions.Data = body;
 
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.JalvoDex.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Torritix.PowerStore.Client.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
             // make the HTTP request
 
-            Torritix.JalvoDex.Client.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/smtp_config/{id}/test", localVarRequestOptions, this.Configuration);
+            Torritix.PowerStore.Client.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/smtp_config/{id}/test", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {

@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// Fibre Channel performance metrics rolled up from Performance Samples.

@@ -8,10 +8,10 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = Torritix.JalvoDex.Client.Client.FileParameter;
-using OpenAPIDateConverter = Torritix.JalvoDex.Client.Client.OpenAPIDateConverter;
+using FileParameter = Torritix.PowerStore.Client.Client.FileParameter;
+using OpenAPIDateConverter = Torritix.PowerStore.Client.Client.OpenAPIDateConverter;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// FC system fabric node aggregate performance data at a specific timestamp

@@ -8,7 +8,7 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// BasePerformanceMetricsByFileSystemRollup

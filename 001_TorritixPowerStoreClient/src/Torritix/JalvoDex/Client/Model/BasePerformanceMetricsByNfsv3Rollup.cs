@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// BasePerformanceMetricsByNfsv3Rollup

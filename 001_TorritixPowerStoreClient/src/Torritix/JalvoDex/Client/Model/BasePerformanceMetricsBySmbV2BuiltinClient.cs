@@ -8,7 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// Model performance metrics by built-in client.

@@ -12,9 +12,9 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using System.Runtime.Serialization;
-using Torritix.JalvoDex.Client;
+using Torritix.PowerStore.Client;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// BasePerformanceMetricsByVolumeRollup

@@ -12,10 +12,10 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using System.Runtime.Serialization;
-using Torritix.JalvoDex.Client;
+using Torritix.PowerStore.Client;
 using JsonSubTypes;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// BaseResponse

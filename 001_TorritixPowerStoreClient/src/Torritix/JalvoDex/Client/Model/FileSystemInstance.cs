@@ -8,11 +8,11 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using Torritix.JalvoDex.Client.Client;
-using FileParameter = Torritix.JalvoDex.Client.Client.FileParameter;
-using OpenAPIDateConverter = Torritix.JalvoDex.Client.Client.OpenAPIDateConverter;
+using Torritix.PowerStore.Client.Client;
+using FileParameter = Torritix.PowerStore.Client.Client.FileParameter;
+using OpenAPIDateConverter = Torritix.PowerStore.Client.Client.OpenAPIDateConverter;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// FileSystemInstance

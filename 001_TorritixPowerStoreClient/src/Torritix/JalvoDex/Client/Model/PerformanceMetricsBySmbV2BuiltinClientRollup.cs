@@ -7,9 +7,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Torritix.JalvoDex.Client.Client;
+using Torritix.PowerStore.Client.Client;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// Metrics for 'builtin' client protocol, client rollup entity.  Counters have suffix '_ops' or '_cps'.  Size metrics are in bytes.  For more information on available metrics, run **GET /metrics/describe?resource&#x3D;performance_metrics_by_smb2_builtin_client_rollup**.

@@ -7,9 +7,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Torritix.JalvoDex.Client.Client;
+using Torritix.PowerStore.Client.Client;
 
-namespace Torritix.JalvoDex.Client.Model
+namespace Torritix.PowerStore.Client.Model
 {
     /// <summary>
     /// Generic metrics for over SMBv2 node entity.  Counters have suffix &#39;_ops&#39; or &#39;_cps&#39;.  Size metrics are in bytes.  For more information on available metrics, run **GET /metrics/describe?resource&#x3D;performance_metrics_by_smb2_node**.

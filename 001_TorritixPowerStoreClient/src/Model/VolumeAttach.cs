@@ -1,0 +1,144 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Torritix.PowerStore.Client.Model
+{
+    /// <summary>
+    /// Parameters to attach a volume to a host or host group
+    /// </summary>
+    [DataContract]
+    public class VolumeAttach :  IEquatable<VolumeAttach>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VolumeAttach" /> class.
+        /// </summary>
+        /// <param name="hostId">Unique identifier of the host.</param>
+        /// <param name="hostGroupId">Unique identifier of the host group.</param>
+        /// <param name="logicalUnitNumber">Logical unit number of the volume on the host or host group.</param>
+        public VolumeAttach(string hostId = default(string), string hostGroupId = default(string), int? logicalUnitNumber = default(int?))
+        {
+            this.HostId = hostId;
+            this.HostGroupId = hostGroupId;
+            this.LogicalUnitNumber = logicalUnitNumber;
+        }
+
+        /// <summary>
+        /// Unique identifier of the host
+        /// </summary>
+        /// <value>Unique identifier of the host</value>
+        [DataMember(Name="host_id", EmitDefaultValue=false)]
+        public string HostId { get; set; }
+
+        /// <summary>
+        /// Unique identifier of the host group
+        /// </summary>
+        /// <value>Unique identifier of the host group</value>
+        [DataMember(Name="host_group_id", EmitDefaultValue=false)]
+        public string HostGroupId { get; set; }
+
+        /// <summary>
+        /// Logical unit number of the volume on the host or host group
+        /// </summary>
+        /// <value>Logical unit number of the volume on the host or host group</value>
+        [DataMember(Name="logical_unit_number", EmitDefaultValue=false)]
+        public int? LogicalUnitNumber { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class VolumeAttach {\n");
+            sb.Append("  HostId: ").Append(HostId).Append("\n");
+            sb.Append("  HostGroupId: ").Append(HostGroupId).Append("\n");
+            sb.Append("  LogicalUnitNumber: ").Append(LogicalUnitNumber).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VolumeAttach);
+        }
+
+        /// <summary>
+        /// Returns true if VolumeAttach instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VolumeAttach to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VolumeAttach input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.HostId == input.HostId ||
+                    (this.HostId != null &&
+                    this.HostId.Equals(input.HostId))
+                ) && 
+                (
+                    this.HostGroupId == input.HostGroupId ||
+                    (this.HostGroupId != null &&
+                    this.HostGroupId.Equals(input.HostGroupId))
+                ) && 
+                (
+                    this.LogicalUnitNumber == input.LogicalUnitNumber ||
+                    (this.LogicalUnitNumber != null &&
+                    this.LogicalUnitNumber.Equals(input.LogicalUnitNumber))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.HostId != null)
+                    hashCode = hashCode * 59 + this.HostId.GetHashCode();
+                if (this.HostGroupId != null)
+                    hashCode = hashCode * 59 + this.HostGroupId.GetHashCode();
+                hashCode = hashCode * 59 + this.LogicalUnitNumber.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}

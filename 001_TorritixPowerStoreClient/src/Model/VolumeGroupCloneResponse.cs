@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Torritix.PowerStore.Client.Model
+{
+    /// <summary>
+    /// VolumeGroupCloneResponse
+    /// </summary>
+    [DataContract]
+    public class VolumeGroupCloneResponse :  IEquatable<VolumeGroupCloneResponse>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VolumeGroupCloneResponse" /> class.
+        /// </summary>
+        /// <param name="id">Unique identifier of the new clone.</param>
+        public VolumeGroupCloneResponse(string id = default(string))
+        {
+            this.Id = id;
+        }
+
+        /// <summary>
+        /// Unique identifier of the new clone
+        /// </summary>
+        /// <value>Unique identifier of the new clone</value>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class VolumeGroupCloneResponse {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VolumeGroupCloneResponse);
+        }
+
+        /// <summary>
+        /// Returns true if VolumeGroupCloneResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VolumeGroupCloneResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VolumeGroupCloneResponse input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                    this.Id.Equals(input.Id))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}
