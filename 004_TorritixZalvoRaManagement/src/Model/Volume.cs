@@ -98,10 +98,10 @@ namespace Torritix.ZalvoRa.Management.Model
             // The list is assigned directly rather than copied, so it may be null when the source
             // list is null.
             StorageGroupId = instance.StorageGroupId;
-            // Port keys and RDF group ids are converted through their own FromList helpers rather
-            // than shared like StorageGroupId.
+            // Port keys are converted through their own FromList helper; the RDF group ids are
+            // already client objects and are shared like StorageGroupId.
             SymmetrixPortKeys = SymmetrixPortKey.FromList(instance.SymmetrixPortKey);
-            RdfGroupIds = RdfGroupIdType.FromList(instance.RdfGroupId);
+            RdfGroupIds = instance.RdfGroupId;
             SnapvxSource = instance.SnapvxSource;
             SnapvxTarget = instance.SnapvxTarget;
             CuImageBaseAddress = instance.CuImageBaseAddress;

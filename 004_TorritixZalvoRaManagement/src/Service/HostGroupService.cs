@@ -6,7 +6,6 @@ using Torritix.ZalvoRa.Client.Client;
 using Torritix.ZalvoRa.Client.Model;
 using Torritix.ZalvoRa.Management.Connection;
 using Torritix.ZalvoRa.Management.Model;
-using Torritix.ZalvoRa.Management.Service.Exception;
 using Torritix.ZalvoRa.Management.Service.Handler;
 using Torritix.ZalvoRa.Management.Util;
 

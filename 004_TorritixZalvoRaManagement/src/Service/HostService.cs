@@ -242,7 +242,7 @@ namespace Torritix.ZalvoRa.Management.Service
             {
                 var addInitiatorParamType = new AddInitiatorParamType(addInitiators);
                 // Named arguments pick which action slot is filled; the others stay unset.
-                var editHostActionParamType = new EditHostActionParamType(addInitiatorParamType: addInitiatorParamType);
+                var editHostActionParamType = new EditHostActionParamType(addInitiatorParam: addInitiatorParamType);
                 var editHostParamType = new EditHostParamType(editHostActionParamType);
                 return (new HostApi(Configuration)).EditHost(arrayId, id, editHostParamType);
             }
@@ -250,7 +250,7 @@ namespace Torritix.ZalvoRa.Management.Service
             internal HostType RemoveInitiators(string arrayId, string id, List<string> removeInitiators)
             {
                 var removeInitiatorParamType = new RemoveInitiatorParamType(removeInitiators);
-                var editHostActionParamType = new EditHostActionParamType(removeInitiatorParamType: removeInitiatorParamType);
+                var editHostActionParamType = new EditHostActionParamType(removeInitiatorParam: removeInitiatorParamType);
                 var editHostParamType = new EditHostParamType(editHostActionParamType);
                 return (new HostApi(Configuration)).EditHost(arrayId, id, editHostParamType);
             }
@@ -258,7 +258,7 @@ namespace Torritix.ZalvoRa.Management.Service
             internal HostType ModifyHostFlags(string arrayId, string id, HostFlagsType hostFlags)
             {
                 var setHostFlagsParamType = new SetHostFlagsParamType(hostFlags);
-                var editHostActionParamType = new EditHostActionParamType(setHostFlagsParamType: setHostFlagsParamType);
+                var editHostActionParamType = new EditHostActionParamType(setHostFlagsParam: setHostFlagsParamType);
                 var editHostParamType = new EditHostParamType(editHostActionParamType);
                 return (new HostApi(Configuration)).EditHost(arrayId, id, editHostParamType);
             }

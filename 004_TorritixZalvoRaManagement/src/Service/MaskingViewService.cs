@@ -154,7 +154,7 @@ namespace Torritix.ZalvoRa.Management.Service
             {
                 var renameMaskingViewParamType = new RenameMaskingViewParamType(newId);
                 var editMaskingViewActionParamType = new EditMaskingViewActionParamType(
-                    renameMaskingViewParamType: renameMaskingViewParamType);
+                    renameMaskingViewParam: renameMaskingViewParamType);
                 // The first argument is null, so only the rename action is sent.
                 var editMaskingViewParamType = new EditMaskingViewParamType(null, editMaskingViewActionParamType);
                 return new MaskingViewApi(Configuration).EditMaskingView(arrayId, id, editMaskingViewParamType);

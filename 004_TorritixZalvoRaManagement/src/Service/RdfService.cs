@@ -657,7 +657,7 @@ namespace Torritix.ZalvoRa.Management.Service
             {
                 var criteria = new SrdfPairsCreateListCriteria(volumeIds);
                 var payload = new SrdfPairsCreate(mode, type, invalidateR1, invalidateR2,
-                    establish, optimized: null, format, exempt, forceProceess: null, remoteProtect: null, bias, force: null, null, criteria);
+                    establish, restore: null, format, exempt, noWD: null, remote: null, bias, recoverPoint: null, null, criteria);
                 var api = new RdfPairApi(Configuration);
                 var result = api.CreateRdfPairs(arrayId, rdfgNumId, payload);
                 return result.DevicePair;
@@ -670,9 +670,8 @@ namespace Torritix.ZalvoRa.Management.Service
             internal Client.Model.RdfGroup MoveRdfPairs(string arrayId, string rdfgNumId, int newRdfgNumber, List<string> volumeIds,
                 bool? halfMove, bool? bypass, bool? exempt, bool? keepR1, bool? keepR2)
             {
-                // Options this service does not expose, such as establish and remotePairOnly, are
-                // sent as null.
-                var param = new RdfGroupMovePairParam(newRdfgNumber, volumeIds, halfMove, remotePairOnly: null, establish: null, activeVolumesPresent: null, bypass, exempt, keepR1, keepR2);
+                // Options this service does not expose, such as force and star, are sent as null.
+                var param = new RdfGroupMovePairParam(newRdfgNumber, volumeIds, halfMove, force: null, symForce: null, star: null, bypass, exempt, keepR1, keepR2);
                 var body = new RdfGroupUpdate(RdfGroupAction.MOVEPAIRS, param);
                 var api = new RdfGroupApi(Configuration);
                 return api.ModifyRdfGroup(arrayId, rdfgNumId, body);
@@ -700,13 +699,13 @@ namespace Torritix.ZalvoRa.Management.Service
 
             /// <summary>
             /// Each control action below sets Action together with the matching parameter field,
-            /// e.g. ESTABLISH with Establish. The server reads the parameters belonging to the
+            /// e.g. SgRdfAction.Establish with Establish. The server reads the parameters belonging to the
             /// named action, so the two must change together.
             /// </summary>
             internal StorageGroupRdfg EstablishStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? full, bool? metroBias)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.ESTABLISH;
+                body.Action = SgRdfAction.Establish;
                 // Only bypass, full and metroBias come from the caller; all other establish
                 // options are null.
                 body.Establish = new SgEstablishParam(establishAfterRdfgDelete: null, force: null, legSyncMirror: null, sync: null, bypass, full, metroBias);
@@ -717,9 +716,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg SplitStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? immediate)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.SPLIT;
+                body.Action = SgRdfAction.Split;
                 // Only bypass and immediate come from the caller.
-                body.Split = new SgSplitParam(force: null, forceProcess: null, star: null, symforce: null, bypass, immediate);
+                body.Split = new SgSplitParam(force: null, symForce: null, star: null, hop2: null, bypass, immediate);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -727,10 +726,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg SuspendStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? immediate, bool? consistencyExempt, bool? metroBias)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.SUSPEND;
-                // consExempt is sent as null while consistencyExempt carries the caller's value;
-                // the two are separate fields.
-                body.Suspend = new SgSuspendParam(consExempt: null, force: null, forceProcess: null, symforce: null, bypass, immediate, consistencyExempt, metroBias);
+                body.Action = SgRdfAction.Suspend;
+                // consExempt carries the caller's consistencyExempt value.
+                body.Suspend = new SgSuspendParam(force: null, symForce: null, star: null, hop2: null, bypass, immediate, consistencyExempt, metroBias);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -738,9 +736,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg RestoreStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? full, bool? remote, bool? metroBias)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.RESTORE;
-                // restoreDomino and the force-style options are always null here.
-                body.Restore = new SgRestoreParam(force: null, forceProcess: null, star: null, symforce: null, bypass, full, remote, restoreDomino: null, metroBias);
+                body.Action = SgRdfAction.Restore;
+                // recoverPoint and the force-style options are always null here.
+                body.Restore = new SgRestoreParam(force: null, symForce: null, star: null, hop2: null, bypass, full, remote, recoverPoint: null, metroBias);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -748,9 +746,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg ResumeStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? remote)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.RESUME;
-                // metroBias is always null for resume; this service exposes no way to set it.
-                body.Resume = new SgResumeParam(force: null, forceProcess: null, star: null, symforce: null, bypass, remote, metroBias: null);
+                body.Action = SgRdfAction.Resume;
+                // recoverPoint is always null for resume; this service exposes no way to set it.
+                body.Resume = new SgResumeParam(force: null, symForce: null, star: null, hop2: null, bypass, remote, recoverPoint: null);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -758,8 +756,8 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg FailoverStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? establish, bool? restore, bool? remote, bool? immediate)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.FAILOVER;
-                body.Failover = new SgFailoverParam(force: null, forceProcess: null, star: null, symforce: null, bypass, establish, restore, remote, immediate);
+                body.Action = SgRdfAction.Failover;
+                body.Failover = new SgFailoverParam(force: null, symForce: null, star: null, hop2: null, bypass, establish, restore, remote, immediate);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -767,10 +765,10 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg FailbackStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? remote)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.FAILBACK;
-                // restore is always null for failback; only bypass and remote come from the
+                body.Action = SgRdfAction.Failback;
+                // recoverPoint is always null for failback; only bypass and remote come from the
                 // caller.
-                body.Failback = new SgFailbackParam(force: null, forceProcess: null, star: null, symforce: null, bypass, restore: null, remote);
+                body.Failback = new SgFailbackParam(force: null, symForce: null, star: null, hop2: null, bypass, recoverPoint: null, remote);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -778,9 +776,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg SwapStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, bool? halfSwap, bool? refreshR1, bool? refreshR2)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.SWAP;
+                body.Action = SgRdfAction.Swap;
                 // Only bypass, halfSwap and the two refresh flags come from the caller.
-                body.Swap = new SgSwapParam(force: null, forceProcess: null, star: null, symforce: null, bypass, halfSwap, refreshR1, refreshR2);
+                body.Swap = new SgSwapParam(force: null, symForce: null, star: null, hop2: null, bypass, halfSwap, refreshR1, refreshR2);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -788,7 +786,7 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg SetBiasStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.SETBIAS;
+                body.Action = SgRdfAction.SetBias;
                 // Only bypass comes from the caller; the bias target is decided by the server.
                 body.SetBias = new SgBiasParam(force: null, forceProcess: null, star: null, symforce: null, bypass);
                 var api = new StorageGroupRdfGroupApi(Configuration);
@@ -798,9 +796,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupRdfg SetModeStorageGroupRdfGroup(string arrayId, string sgId, string rdfgNumId, bool? bypass, RdfMode? mode, int? skew, bool? consistent)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.SETMODE;
+                body.Action = SgRdfAction.SetMode;
                 // mode is nullable here, but the service always supplies a mapped value.
-                body.SetMode = new SgModeParam(force: null, forceProcess: null, symforce: null, bypass, mode, skew, consistent);
+                body.SetMode = new SgModeParam(force: null, star: null, hop2: null, bypass, mode, skew, consistent);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }
@@ -812,10 +810,10 @@ namespace Torritix.ZalvoRa.Management.Service
                 bool? halfMove, bool? bypass, bool? exempt, bool? keepR1, bool? keepR2)
             {
                 var body = new StorageGroupRdfUpdate();
-                body.Action = SgRdfAction.MOVE;
-                // hopyAsyncv4 and refreshRestoreR2 are always null; only the move target and the
+                body.Action = SgRdfAction.Move;
+                // force, symforce and hop2 are always null; only the move target and the
                 // caller's flags are sent.
-                body.Move = new SgMoveParam(newRdfgNumber, halfMove, forceProcess: null, hopyAsyncv4: null, refreshRestoreR2: null, star: null, bypass, exempt, keepR1, keepR2);
+                body.Move = new SgMoveParam(newRdfgNumber, halfMove, force: null, symforce: null, star: null, hop2: null, bypass, exempt, keepR1, keepR2);
                 var api = new StorageGroupRdfGroupApi(Configuration);
                 return api.ModifyStorageGroupRdfGroup(arrayId, sgId, rdfgNumId, body);
             }

@@ -84,7 +84,7 @@ namespace Torritix.ZalvoRa.Management.Service
                     ComplianceCountWarning = complianceCountWarning,
                     ComplianceCountCritical = complianceCountCritical
                 };
-                SnapshotPolicyUpdate policyUpdate = new SnapshotPolicyUpdate(SnapshotPolicyAction.Edit, editPolicy);
+                SnapshotPolicyUpdate policyUpdate = new SnapshotPolicyUpdate(SnapshotPolicyAction.Modify, editPolicy);
                 return new SnapshotPolicyApi(Configuration).EditSnapshotPolicy(arrayId, policyId, policyUpdate);
             }
             /// <summary>
@@ -95,7 +95,7 @@ namespace Torritix.ZalvoRa.Management.Service
             {
                 SnapshotPolicyUpdate policyUpdate = new SnapshotPolicyUpdate()
                 {
-                    Action = SnapshotPolicyAction.Associate,
+                    Action = SnapshotPolicyAction.AssociateToStorageGroups,
                     AssociateToStorageGroup = new SnapshotPolicyStorageGroupAddRemove(sgs)
                 };
                 return new SnapshotPolicyApi(Configuration).EditSnapshotPolicy(arrayId, policyId, policyUpdate);
@@ -104,7 +104,7 @@ namespace Torritix.ZalvoRa.Management.Service
             {
                 SnapshotPolicyUpdate policyUpdate = new SnapshotPolicyUpdate()
                 {
-                    Action = SnapshotPolicyAction.Disassociate,
+                    Action = SnapshotPolicyAction.DisassociateFromStorageGroups,
                     DisassociateFromStorageGroup = new SnapshotPolicyStorageGroupAddRemove(sgs)
                 };
                 return new SnapshotPolicyApi(Configuration).EditSnapshotPolicy(arrayId, policyId, policyUpdate);

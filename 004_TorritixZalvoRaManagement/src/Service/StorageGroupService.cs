@@ -5,7 +5,6 @@ using Torritix.ZalvoRa.Client.Client;
 using Torritix.ZalvoRa.Client.Api;
 using Torritix.ZalvoRa.Client.Model;
 using Torritix.ZalvoRa.Management.Connection;
-using Torritix.ZalvoRa.Management.Exceptions;
 using Torritix.ZalvoRa.Management.Model;
 using Torritix.ZalvoRa.Management.Util;
 using Torritix.ZalvoRa.Management.Service.Handler;
@@ -240,7 +239,7 @@ namespace Torritix.ZalvoRa.Management.Service
 
         /// <summary>
         /// Maps the management-layer identifier choice to the client enum. NamePlusVolumeId maps to
-        /// enable_identifier_names and NamePlusAppendNumber to append_to_identifier_name; any value
+        /// Identifiernameplusvolumeid and NamePlusAppendNumber to Identifiernameplusappendnumber; any value
         /// outside the four named cases throws ArgumentOutOfRangeException.
         /// </summary>
         internal Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType ChoiceType(VolumeIdentifierChoice choice)
@@ -248,13 +247,13 @@ namespace Torritix.ZalvoRa.Management.Service
             switch (choice)
             {
                 case VolumeIdentifierChoice.None:
-                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.identifier_none;
+                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.None;
                 case VolumeIdentifierChoice.Name:
-                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.identifier_name;
+                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.Identifiername;
                 case VolumeIdentifierChoice.NamePlusVolumeId:
-                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.enable_identifier_names;
+                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.Identifiernameplusvolumeid;
                 case VolumeIdentifierChoice.NamePlusAppendNumber:
-                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.append_to_identifier_name;
+                    return Torritix.ZalvoRa.Client.Model.VolumeIdentifierChoiceType.Identifiernameplusappendnumber;
                 default:
                     throw new ArgumentOutOfRangeException($"Unknown choice {choice}");
             }
@@ -282,9 +281,9 @@ namespace Torritix.ZalvoRa.Management.Service
                 // list stays null.
                 if (!string.IsNullOrEmpty(slo) || noCompression)
                 {
-                    var sloBasedStorageGroupParam = new SloBasedStorageGroupParamType
+                    var sloBasedStorageGroupParam = new SloBasedStorageGroupParamType(volumeAttributes: new List<VolumeAttributeType>())
                     {
-                        Slo = slo,
+                        SloId = slo,
                         VolumeAttributes = new List<VolumeAttributeType>()
                     };
                     sloBasedStorageGroupParam.NoCompression = noCompression;
@@ -301,10 +300,10 @@ namespace Torritix.ZalvoRa.Management.Service
                         sloBasedStorageGroupParam
                     };
                 }
-                var editStorageGroupActionParam = new CreateStorageGroupParamType
+                var editStorageGroupActionParam = new CreateStorageGroupParamType(id)
                 {
                     StorageGroupId = id,
-                    Srp = srp,
+                    SrpId = srp,
                     SloBasedStorageGroupParam = sloBasedStorageGroupParams
                 };
                 return new StorageGroupApi(Configuration).CreateStorageGroup(arrayId, editStorageGroupActionParam);
@@ -335,9 +334,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupType EditSrp(String arrayId, String id, String srp)
             {
                 var editStorageGroupActionParam = new EditStorageGroupActionParamType();
-                var editStorageGroupSRPParam = new EditStorageGroupSRPParamType
+                var editStorageGroupSRPParam = new EditStorageGroupSRPParamType(srp)
                 {
-                    Srp = srp
+                    SrpId = srp
                 };
                 editStorageGroupActionParam.EditStorageGroupSRPParam = editStorageGroupSRPParam;
                 return EditStorageGroup(arrayId, id, editStorageGroupActionParam);
@@ -346,9 +345,9 @@ namespace Torritix.ZalvoRa.Management.Service
             internal StorageGroupType EditSlo(String arrayId, String id, String slo)
             {
                 var editStorageGroupActionParam = new EditStorageGroupActionParamType();
-                var editStorageGroupSLOParam = new EditStorageGroupSLOParamType
+                var editStorageGroupSLOParam = new EditStorageGroupSLOParamType(slo)
                 {
-                    Slo = slo
+                    SloId = slo
                 };
                 editStorageGroupActionParam.EditStorageGroupSLOParam = editStorageGroupSLOParam;
                 return EditStorageGroup(arrayId, id, editStorageGroupActionParam);
@@ -383,18 +382,18 @@ namespace Torritix.ZalvoRa.Management.Service
                 addVolumeParam.VolumeAttributes.Add(volumeAttributeType);
                 editStorageGroupActionParam.ExpandStorageGroupParam = expandStorageGroupParam;
                 expandStorageGroupParam.AddVolumeParam = addVolumeParam;
-                // No volume identifier block is sent for identifier_none, so identifierName and
+                // No volume identifier block is sent for None, so identifierName and
                 // appendNumber are ignored in that case.
-                if (VolumeIdentifierChoiceType.identifier_none != identifierChoiceType)
+                if (VolumeIdentifierChoiceType.None != identifierChoiceType)
                 {
                     var volumeIdentifier = new VolumeIdentifierType()
                     {
                         IdentifierChoiceType = identifierChoiceType,
                         IdentifierName = identifierName
                     };
-                    // appendNumber is sent only for append_to_identifier_name; for the other
+                    // appendNumber is sent only for Identifiernameplusappendnumber; for the other
                     // identifier choices it is dropped even if non-zero.
-                    if (VolumeIdentifierChoiceType.append_to_identifier_name == identifierChoiceType)
+                    if (VolumeIdentifierChoiceType.Identifiernameplusappendnumber == identifierChoiceType)
                     {
                         volumeIdentifier.AppendNumber = appendNumber.ToString();
                     }
@@ -408,10 +407,10 @@ namespace Torritix.ZalvoRa.Management.Service
                 {
                     var remoteSymmSGInfoParam = new RemoteSymmSGInfoParamType()
                     {
-                        RemoteArray1Id = remoteArray1Id,
-                        RemoteArray1Sgs = remoteArray1StorageGroups,
-                        RemoteArray2Id = remoteArray2Id,
-                        RemoteArray2Sgs = remoteArray2StorageGroups,
+                        RemoteSymmetrix1Id = remoteArray1Id,
+                        RemoteSymmetrix1Sgs = remoteArray1StorageGroups,
+                        RemoteSymmetrix2Id = remoteArray2Id,
+                        RemoteSymmetrix2Sgs = remoteArray2StorageGroups,
                         Force = srdfForce
                     };
                     addVolumeParam.RemoteSymmSGInfoParam = remoteSymmSGInfoParam;
@@ -437,10 +436,10 @@ namespace Torritix.ZalvoRa.Management.Service
                 {
                     var remoteSymmSGInfoParam = new RemoteSymmSGInfoParamType()
                     {
-                        RemoteArray1Id = remoteArray1Id,
-                        RemoteArray1Sgs = remoteArray1StorageGroups,
-                        RemoteArray2Id = remoteArray2Id,
-                        RemoteArray2Sgs = remoteArray2StorageGroups,
+                        RemoteSymmetrix1Id = remoteArray1Id,
+                        RemoteSymmetrix1Sgs = remoteArray1StorageGroups,
+                        RemoteSymmetrix2Id = remoteArray2Id,
+                        RemoteSymmetrix2Sgs = remoteArray2StorageGroups,
                         Force = srdfForce
                     };
                     addSpecificVolumeParam.RemoteSymmSGInfoParam = remoteSymmSGInfoParam;
@@ -453,9 +452,9 @@ namespace Torritix.ZalvoRa.Management.Service
                 String remoteArray2Id, List<String> remoteArray2StorageGroups, Boolean? srdfForce)
             {
                 var editStorageGroupActionParam = new EditStorageGroupActionParamType();
-                var removeVolumeParam = new RemoveVolumeParamType()
+                var removeVolumeParam = new RemoveVolumeParamType(volumeIds)
                 {
-                    VolumeIds = volumeIds
+                    VolumeId = volumeIds
                 };
                 editStorageGroupActionParam.RemoveVolumeParam = removeVolumeParam;
                 // Same rule as in AddNewVolumes, here attached to the remove-volume parameters.
@@ -463,10 +462,10 @@ namespace Torritix.ZalvoRa.Management.Service
                 {
                     var remoteSymmSGInfoParam = new RemoteSymmSGInfoParamType()
                     {
-                        RemoteArray1Id = remoteArray1Id,
-                        RemoteArray1Sgs = remoteArray1StorageGroups,
-                        RemoteArray2Id = remoteArray2Id,
-                        RemoteArray2Sgs = remoteArray2StorageGroups,
+                        RemoteSymmetrix1Id = remoteArray1Id,
+                        RemoteSymmetrix1Sgs = remoteArray1StorageGroups,
+                        RemoteSymmetrix2Id = remoteArray2Id,
+                        RemoteSymmetrix2Sgs = remoteArray2StorageGroups,
                         Force = srdfForce
                     };
                     removeVolumeParam.RemoteSymmSGInfoParam = remoteSymmSGInfoParam;
@@ -495,11 +494,11 @@ namespace Torritix.ZalvoRa.Management.Service
                 List<String> ChildSgs, Boolean force)
             {
                 var editStorageGroupActionParam = new EditStorageGroupActionParamType();
-                // The child group names go into SrpStorageGroupNames of the remove parameter;
+                // The child group names go into StorageGroupId of the remove parameter;
                 // force is always sent, even when false.
                 var removeStorageGroupParam = new RemoveStorageGroupParamType()
                 {
-                    SrpStorageGroupNames = ChildSgs,
+                    StorageGroupId = ChildSgs,
                     Force = force
                 };
                 editStorageGroupActionParam.RemoveStorageGroupParam = removeStorageGroupParam;

@@ -142,7 +142,7 @@ namespace Torritix.ZalvoRa.Management.Service
                 Client.Model.Version response = new Client.Api.VersionApi(Configuration).GetVersion();
                 // The result is null when the response body is null; HasSupportedVersion then
                 // fails with ArgumentException.
-                return response?.Version;
+                return response?._Version;
             }
         }
     }

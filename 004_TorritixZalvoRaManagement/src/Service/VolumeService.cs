@@ -226,14 +226,14 @@ namespace Torritix.ZalvoRa.Management.Service
                 log.Info($"Remove volume identifier for {volId} on {server.HostName}/{arrayId}");
                 Handler handler1 = new Handler(server.GetConfiguration());
                 Client.Model.VolumeType removeResult = handler1.ChangeVolumeIdentifier(
-                    arrayId, volId, Client.Model.VolumeIdentifierChoiceType.RemoveIdentifier);
+                    arrayId, volId, Client.Model.VolumeIdentifierChoiceType.None);
             }
             else
             {
                 log.Info($"Change volume identifier for {volId} to {identifier} on {server.HostName}/{arrayId}");
                 Handler handler2 = new Handler(server.GetConfiguration());
                 Client.Model.VolumeType changeResult = handler2.ChangeVolumeIdentifier(
-                    arrayId, volId, Client.Model.VolumeIdentifierChoiceType.SetIdentifier, identifier);
+                    arrayId, volId, Client.Model.VolumeIdentifierChoiceType.Identifiername, identifier);
             }
 
             // The volume is read again after the edit, so the caller sees its state after the

@@ -53,7 +53,7 @@ namespace Torritix.ZalvoRa.Management.Util
         /// Blank entries are skipped, so the result can be shorter than input, or empty. Longer
         /// strings are not truncated, e.g. "1a" gives "0001A".
         /// </summary>
-        public static List<String> PadLeftUp(string[] input, int width = 5, char paddingChar = '0')
+        public static List<String> PadLeftUp(this string[] input, int width = 5, char paddingChar = '0')
         {
             // Throws only when the array itself is null or has no elements; an array of blanks
             // returns an empty list.

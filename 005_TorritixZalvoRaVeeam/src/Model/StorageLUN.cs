@@ -1,4 +1,3 @@
-using Torritix.ZalvoRa.Management.Exception;
 using Torritix.ZalvoRa.Management.Model;
 using Torritix.ZalvoRa.Management.Util;
 using Veeam.Backup.PublicStoragePlugin.Interaction;

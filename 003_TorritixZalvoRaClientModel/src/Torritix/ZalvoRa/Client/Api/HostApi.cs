@@ -804,10 +804,10 @@ namespace Torritix.ZalvoRa.Client.Api
         /// <param name="initiatorName">Initiator port WWN or IQN associated with this host. (optional)</param>
         /// <param name="numOfHostGroups">Number of host groups associated with this host. (optional)</param>
         /// <returns>ListHostResultType</returns>
-        public ListHostResultType ListHosts(string symmetrixId, string hostGroupName,
-            long? numOfMaskingViews, int? numOfInitiators,
-            string powerPathHostId, long? numOfPowerpathHosts,
-            string initiatorName, int? numOfHostGroups)
+        public ListHostResultType ListHosts(string symmetrixId, string hostGroupName = null,
+            long? numOfMaskingViews = null, int? numOfInitiators = null,
+            string powerPathHostId = null, long? numOfPowerpathHosts = null,
+            string initiatorName = null, int? numOfHostGroups = null)
         {
             // All filters are forwarded as given; any that are null are left out of the query.
             ApiResponse<ListHostResultType> localVarResponse = ListHostsWithHttpInfo(symmetrixId, hostGroupName,

@@ -316,7 +316,7 @@ namespace Torritix.ZalvoRa.Client.Api
         /// <param name="compressionState">Storage resource pool compression status. (optional)</param>
         /// <param name="rdfaDse">SRDF/A DSE status for storage resource pool. (optional)</param>
         /// <returns>ListSRPResultType</returns>
-        public ListSRPResultType ListSrps(string symmetrixId, string numOfDiskGroups, string numOfSrpSloDemands, string numOfSrpSgDemands, string description, string emulation, string effectiveUsedCapacityPercent, string reservedCapPercent, string totalUsableCapGb, string totalSubscribedCapGb, string totalAllocatedCapGb, string totalSrdfDseAllocatedCapGb, string compressionState, string rdfaDse)
+        public ListSRPResultType ListSrps(string symmetrixId, string numOfDiskGroups = null, string numOfSrpSloDemands = null, string numOfSrpSgDemands = null, string description = null, string emulation = null, string effectiveUsedCapacityPercent = null, string reservedCapPercent = null, string totalUsableCapGb = null, string totalSubscribedCapGb = null, string totalAllocatedCapGb = null, string totalSrdfDseAllocatedCapGb = null, string compressionState = null, string rdfaDse = null)
         {
             // The parameters are passed on in the same order as the signature. They are all
             // strings, so swapping two of them still compiles but sends the wrong filter.

@@ -35,8 +35,8 @@ namespace Torritix.ZalvoRa.Client.Api
             // The per-instance settings are merged over GlobalConfiguration.Instance. The
             // parameterless constructor passes a null base path, so the merge decides what
             // BasePath ends up being.
-            this.Configuration = Client.Configuration.MergeConfigurations(
-                Client.GlobalConfiguration.Instance,
+            this.Configuration = Torritix.ZalvoRa.Client.Client.Configuration.MergeConfigurations(
+                Torritix.ZalvoRa.Client.Client.GlobalConfiguration.Instance,
                 new Client.Configuration {BasePath = basePath}
             );
             // The synchronous and asynchronous clients are two separate ApiClient instances built
@@ -44,7 +44,7 @@ namespace Torritix.ZalvoRa.Client.Api
             // client.
             this.Client = new Client.ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new Client.ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Torritix.ZalvoRa.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -61,13 +61,13 @@ namespace Torritix.ZalvoRa.Client.Api
 
             // Global defaults are merged in here as well. The configuration this instance keeps is
             // the merged result, not the object that was passed in.
-            this.Configuration = Client.Configuration.MergeConfigurations(
-                Client.GlobalConfiguration.Instance,
+            this.Configuration = Torritix.ZalvoRa.Client.Client.Configuration.MergeConfigurations(
+                Torritix.ZalvoRa.Client.Client.GlobalConfiguration.Instance,
                 configuration
             );
             this.Client = new Client.ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new Client.ApiClient(this.Configuration.BasePath);
-            ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = Torritix.ZalvoRa.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Torritix.ZalvoRa.Client.Api
             this.Client = client;
             this.AsynchronousClient = asyncClient;
             this.Configuration = configuration;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Torritix.ZalvoRa.Client.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -199,13 +199,13 @@ namespace Torritix.ZalvoRa.Client.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = Torritix.ZalvoRa.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is added only when the helper returns a value. This GET lists no
             // content types.
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String localVarHttpHeaderAccept = Torritix.ZalvoRa.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header depends on the helper's choice from the single "application/json"
             // entry.
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -381,13 +381,13 @@ namespace Torritix.ZalvoRa.Client.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = Torritix.ZalvoRa.Client.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // The content-type helper decides whether any Content-Type header is added for this
             // GET.
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String localVarHttpHeaderAccept = Torritix.ZalvoRa.Client.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // path parameters

@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+
+namespace Torritix.ZalvoRa.Client.Model
+{
+    /// <summary>
+    /// Parameters to restore a storage group snapshot generation to its source volumes.
+    /// </summary>
+    [DataContract]
+    public class SnapVxRestoreParam :  IEquatable<SnapVxRestoreParam>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SnapVxRestoreParam" /> class.
+        /// </summary>
+        /// <param name="remote">remote.</param>
+        /// <param name="star">star.</param>
+        /// <param name="force">force.</param>
+        public SnapVxRestoreParam(bool remote = default(bool), bool star = default(bool), bool force = default(bool))
+        {
+            this.Remote = remote;
+            this.Star = star;
+            this.Force = force;
+        }
+
+        /// <summary>
+        /// Gets or Sets Remote
+        /// </summary>
+        [DataMember(Name="remote", EmitDefaultValue=false)]
+        public bool Remote { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Star
+        /// </summary>
+        [DataMember(Name="star", EmitDefaultValue=false)]
+        public bool Star { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Force
+        /// </summary>
+        [DataMember(Name="force", EmitDefaultValue=false)]
+        public bool Force { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class SnapVxRestoreParam {\n");
+            sb.Append("  Remote: ").Append(Remote).Append("\n");
+            sb.Append("  Star: ").Append(Star).Append("\n");
+            sb.Append("  Force: ").Append(Force).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as SnapVxRestoreParam);
+        }
+
+        /// <summary>
+        /// Returns true if SnapVxRestoreParam instances are equal
+        /// </summary>
+        /// <param name="input">Instance of SnapVxRestoreParam to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(SnapVxRestoreParam input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Remote == input.Remote ||
+                    this.Remote.Equals(input.Remote)
+                ) && 
+                (
+                    this.Star == input.Star ||
+                    this.Star.Equals(input.Star)
+                ) && 
+                (
+                    this.Force == input.Force ||
+                    this.Force.Equals(input.Force)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                hashCode = hashCode * 59 + this.Remote.GetHashCode();
+                hashCode = hashCode * 59 + this.Star.GetHashCode();
+                hashCode = hashCode * 59 + this.Force.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,19 @@
+using Torritix.ZalvoRa.Client.Api;
+using Torritix.ZalvoRa.Client.Model;
+
+namespace Torritix.ZalvoRa.Management.Service
+{
+    public partial class JobService
+    {
+        /// <summary>
+        /// Get and remove calls of the handler. They go through ProcessGet and ProcessDelete, so a
+        /// 404 from the array becomes ObjectNotFoundException and any other client error a
+        /// SystemException.
+        /// </summary>
+        private sealed partial class Handler
+        {
+            internal JobType GetJob(string id)
+                => ProcessGet(new JobApi(Configuration).GetJob, id);
+        }
+    }
+}
