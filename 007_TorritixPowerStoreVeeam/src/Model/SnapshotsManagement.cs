@@ -6,6 +6,7 @@ using Veeam.Backup.PublicStoragePlugin.Interaction;
 using Torritix.PowerStore.Management.Model;
 using Torritix.PowerStore.Management.Service;
 using Torritix.PowerStore.Veeam.Plugin;
+using Volume = Torritix.PowerStore.Management.Model.Volume;
 
 namespace Torritix.PowerStore.Veeam.Model
 {

@@ -468,7 +468,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
             var cloneName = CommonUtils.BuildCloneName("VeeamAUX-", snapshotMeta.Id);
             try
             {
-                cloneVolume = snapshotsManagement.CreateClone(snapshotCreationSessionId, snapshotMeta.Id, cloneName, description);
+                cloneVolume = snapshotsManagement.CreateClone(snapshotCreationSessionId, snapshotMeta.Id, cloneName, description, 0);
                 log.Info("Generated clone name for snapshot Id '" + snapshotMeta.Id + "' is '" + cloneName + "'");
             }
             catch (Exception e)
@@ -502,7 +502,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
 
             try
             {
-                var volumeSnapshot = snapshotsManagement.CreateSnapshot(snapshotCreationSessionId, volumeId.ToString(), snapshotName, snapshotDescription);
+                var volumeSnapshot = snapshotsManagement.CreateSnapshot(snapshotCreationSessionId, volumeId.ToString(), snapshotName, snapshotDescription, null);
                 var snapshotId = new SnapshotId(volumeSnapshot.Id);
                 var creationTimestamp =
                     DateTimeOffset.Parse(volumeSnapshot.CreationTimestamp).ToUniversalTime();
@@ -1092,7 +1092,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
                                     CommonUtils.ProceedTransferWaitTimeoutMin = temp;
                                     log.Info(
                                         string.Format(
-                                            "Max Synchronization time will be set to {0} seconds via settings file entry.",
+                                            "Max Synchronization time will be set to {0} minutes via settings file entry.",
                                             temp));
                                 }
                             }

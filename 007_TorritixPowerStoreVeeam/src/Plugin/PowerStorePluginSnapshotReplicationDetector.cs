@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Veeam.Backup.PublicStoragePlugin.Interaction;
 using Torritix.PowerStore.Management.Service;
 using Torritix.PowerStore.Management.Model;
+using ReplicationSession = Torritix.PowerStore.Management.Model.ReplicationSession;
 
 namespace Torritix.PowerStore.Veeam.Plugin
 {

@@ -5,6 +5,7 @@ using Veeam.Backup.PublicStoragePlugin.Interaction;
 using Torritix.PowerStore.Management.Model;
 using Torritix.PowerStore.Management.Service;
 using Torritix.PowerStore.Veeam.Model;
+using Volume = Torritix.PowerStore.Management.Model.Volume;
 
 namespace Torritix.PowerStore.Veeam.Plugin
 {

@@ -27,16 +27,16 @@ namespace Torritix.PowerStore.Veeam.Plugin
             switch (logLevel)
             {
                 case Torritix.PowerStore.Management.Util.LogLevel.Error:
-                case Torritix.PowerStore.Management.Util.LogLevel.Fatal:
+                case Torritix.PowerStore.Management.Util.LogLevel.Critical:
                     if (exception != null) { log.Exception(exception, msg); }
                     else { log.Error(msg); }
                     break;
 
-                case Torritix.PowerStore.Management.Util.LogLevel.Warn:
+                case Torritix.PowerStore.Management.Util.LogLevel.Warning:
                     log.Warning(msg);
                     break;
 
-                case Torritix.PowerStore.Management.Util.LogLevel.Info:
+                case Torritix.PowerStore.Management.Util.LogLevel.Information:
                     log.Message(msg);
                     break;
 
@@ -56,9 +56,9 @@ namespace Torritix.PowerStore.Veeam.Plugin
 
         public void Log(Torritix.PowerStore.Client.Client.ClientLogLevel logLevel, string message, Exception exception = null)
         {
-            // Relies on the client level being convertible to the management level; the client
+            // The client level converts to the management level (same names and values); the client
             // messages get an extra "[Client]" prefix.
-            Log(logLevel, $"[Client] {message}", exception);
+            Log((Torritix.PowerStore.Management.Util.LogLevel)logLevel, $"[Client] {message}", exception);
         }
 
         internal void Debug(string message)
