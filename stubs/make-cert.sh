@@ -13,14 +13,18 @@ DIR="${TORRITIX_CERT_DIR:-/var/tmp/torritix}"
 CA="$DIR/ca.crt" CRT="$DIR/server.crt" KEY="$DIR/server.key" STAMP="$DIR/.trusted"
 ANCHOR=/usr/local/share/ca-certificates/torritix-standin-ca.crt
 
-if ! { [ -s "$CA" ] && [ -s "$KEY" ] && openssl x509 -checkend 86400 -noout -in "$CRT" >/dev/null 2>&1; }; then
+# 127.0.0.1 is named both as an IP address and as a DNS name: Mono's TLS matches a host given as an address
+# against the DNS names only.
+SAN="DNS:localhost,DNS:127.0.0.1,IP:127.0.0.1"
+if ! { [ -s "$CA" ] && [ -s "$KEY" ] && openssl x509 -checkend 86400 -noout -in "$CRT" >/dev/null 2>&1 &&
+       openssl x509 -noout -ext subjectAltName -in "$CRT" 2>/dev/null | grep -q "DNS:127.0.0.1"; }; then
   mkdir -p "$DIR" && chmod 700 "$DIR"
   tmp="$(mktemp -d)" && trap 'rm -rf "$tmp"' EXIT
   openssl req -x509 -newkey rsa:2048 -nodes -sha256 -days 3650 -subj "/CN=Torritix stand-in CA" \
     -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
     -keyout "$tmp/ca.key" -out "$tmp/ca.crt" 2>/dev/null
   openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$tmp/server.key" -out "$tmp/server.csr" 2>/dev/null
-  printf '%s\n' "subjectAltName=DNS:localhost,IP:127.0.0.1" "basicConstraints=CA:FALSE" \
+  printf '%s\n' "subjectAltName=$SAN" "basicConstraints=CA:FALSE" \
     "keyUsage=critical,digitalSignature,keyEncipherment" "extendedKeyUsage=serverAuth" > "$tmp/ext"
   openssl x509 -req -sha256 -days 825 -in "$tmp/server.csr" -CA "$tmp/ca.crt" -CAkey "$tmp/ca.key" \
     -CAcreateserial -extfile "$tmp/ext" -out "$tmp/leaf.crt" 2>/dev/null
