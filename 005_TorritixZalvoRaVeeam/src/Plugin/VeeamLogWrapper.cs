@@ -32,10 +32,10 @@ namespace Torritix.ZalvoRa.Veeam.Plugin
             var formattedMessage = "[ZalvoRa] " + message;
             switch (logLevel)
             {
-            // Severe and Fatal both map to an error entry, and the exception is kept only when one
+            // Critical and Error both map to an error entry, and the exception is kept only when one
             // is supplied.
-            case LogLevel.Severe:
-            case LogLevel.Fatal:
+            case LogLevel.Critical:
+            case LogLevel.Error:
                 if (exception != null)
                 {
                     log.Exception(exception, formattedMessage);
@@ -48,12 +48,12 @@ namespace Torritix.ZalvoRa.Veeam.Plugin
             case LogLevel.Warning:
                 log.Warning(formattedMessage);
                 break;
-            case LogLevel.Info:
+            case LogLevel.Information:
                 log.Message(formattedMessage);
                 break;
-            // Debug and Finest both go to the product's Debug level.
+            // Debug and Trace both go to the product's Debug level.
             case LogLevel.Debug:
-            case LogLevel.Finest:
+            case LogLevel.Trace:
                 log.Message(EStoragePluginLogLevels.Debug, formattedMessage);
                 break;
             // A level added to the enum later throws here until it is mapped.
@@ -67,7 +67,7 @@ namespace Torritix.ZalvoRa.Veeam.Plugin
         {
             // Client messages also get "[Client] " so they can be told apart from the management
             // library's own messages.
-            Log(logLevel, "[Client] " + message, exception);
+            Log((LogLevel)logLevel, "[Client] " + message, exception);
         }
         
         /// <summary>
