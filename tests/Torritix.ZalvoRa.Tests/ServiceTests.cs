@@ -153,7 +153,7 @@ namespace Torritix.ZalvoRa.Tests
             Assert.Equal(new[] { A, UnisphereFixture.RemoteArrayId }, new ArrayService().ListArrays(server));
             var port = new PortService().GetPort(server, A, "SE-1F:0");
             Assert.Equal("iqn.1992-04.com.zalvora:600009700bc7e1a00101", port.Identifier);
-            Assert.Equal(new[] { "192.0.2.11" }, port.IpAddresses);
+            Assert.Equal(new[] { "127.0.0.11" }, port.IpAddresses);
             Assert.Equal(2, new PortService().GetPortGroup(server, A, "PG_FC").NumOfPorts);
         }
 

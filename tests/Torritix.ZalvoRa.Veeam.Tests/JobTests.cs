@@ -140,7 +140,7 @@ namespace Torritix.ZalvoRa.Veeam.Tests
             using (var client = fixture.Connect())
             {
                 var info = client.DiscoverISCSITargetLUNs(new[] { PluginFixture.Iqn2 });
-                Assert.Equal(new[] { "192.0.2.11", "192.0.2.12" }, info.ISCSITargetIPs.OrderBy(i => i));
+                Assert.Equal(new[] { "127.0.0.11", "127.0.0.12" }, info.ISCSITargetIPs.OrderBy(i => i));
                 Assert.Equal(volumes.ListVolumes(fixture.Server, A, "VEEAM_proxy2").Select(v => A + ":" + v), info.LunIds);
             }
         }
@@ -155,7 +155,7 @@ namespace Torritix.ZalvoRa.Veeam.Tests
                 string target = Assert.Single(snaps.GetSnapshots(fixture.Server, A, "00004", "job_iscsi")[0].LinkedVolumes).Id;
                 Assert.Contains(target, volumes.ListVolumes(fixture.Server, A, "VEEAM_proxy2"));
                 Assert.Equal(volumes.GetVolume(fixture.Server, A, target).Wwn, export.SCSIUniqueId);
-                Assert.Equal(new[] { "192.0.2.11", "192.0.2.12" }, export.Exports.Select(e => e.IPAddress).OrderBy(i => i));
+                Assert.Equal(new[] { "127.0.0.11", "127.0.0.12" }, export.Exports.Select(e => e.IPAddress).OrderBy(i => i));
                 Assert.Equal(new[] { "iqn.1992-04.com.zalvora:600009700bc7e1a00101", "iqn.1992-04.com.zalvora:600009700bc7e1a00102" },
                     export.Exports.Select(e => e.IQN).OrderBy(i => i));
                 Assert.All(export.Exports, e => Assert.Equal(Lun("proxy2_MV", target), e.LUNNumber));
@@ -197,7 +197,7 @@ namespace Torritix.ZalvoRa.Veeam.Tests
                 string target = clone.Id.Split(':')[3];
                 var exports = client.ExportLUNCloneISCSI(clone.Id, new[] { PluginFixture.Iqn2 });
                 Assert.Contains(target, volumes.ListVolumes(fixture.Server, A, "VEEAM_proxy2"));
-                Assert.Equal(new[] { "192.0.2.11", "192.0.2.12" }, exports.Select(e => e.IPAddress).OrderBy(i => i));
+                Assert.Equal(new[] { "127.0.0.11", "127.0.0.12" }, exports.Select(e => e.IPAddress).OrderBy(i => i));
                 Assert.All(exports, e => Assert.Equal(Lun("proxy2_MV", target), e.LUNNumber));
 
                 client.UnexportLUNClone(clone.Id, new[] { PluginFixture.Iqn2 });
