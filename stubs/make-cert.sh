@@ -10,6 +10,7 @@
 # Prints the certificate path and the key path, one per line. Needs root (or sudo) to install the trust.
 set -euo pipefail
 DIR="${TORRITIX_CERT_DIR:-/var/tmp/torritix}"
+exec 9>>"$DIR.lock" && flock 9     # one run at a time: test fixtures starting together share one certificate
 CA="$DIR/ca.crt" CRT="$DIR/server.crt" KEY="$DIR/server.key" STAMP="$DIR/.trusted"
 ANCHOR=/usr/local/share/ca-certificates/torritix-standin-ca.crt
 

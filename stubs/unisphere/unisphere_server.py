@@ -1228,14 +1228,18 @@ def record_job(name, user, link):
 
 
 class Handler(BaseHTTPRequestHandler):
+    # HTTP/1.1 keeps the connection open, as the server does: closing it after each answer made Mono's client fail
+    # the body write of a DELETE now and then ("The request was canceled"). The body is read before any answer.
+    protocol_version = "HTTP/1.1"
+
     def _serve(self, method):
         parts = urlsplit(self.path)
         q = dict(parse_qsl(parts.query))
         status, body = 200, None
         try:
-            user = self.authorized()
             n = int(self.headers.get("Content-Length") or 0)
             raw = self.rfile.read(n) if n else b""
+            user = self.authorized()
             try:
                 b = json.loads(raw) if raw.strip() else {}
             except ValueError:
