@@ -597,7 +597,8 @@ class Array:
         for v in self.members(source):
             self.check_volume_name("%s.%s" % (body["name"], v["name"]), "Clone")
         clone = self.new_group("Clone", body["name"], source, description=body.get("description"),
-                               protection_policy_id=body.get("protection_policy_id"))
+                               protection_policy_id=body.get("protection_policy_id"),
+                               is_replication_destination=bool(body.get("is_replication_destination")))
         clone["volume_ids"] = [self.new_volume("Clone", "%s.%s" % (body["name"], v["name"]), v["size"], v)["id"]
                                for v in self.members(source)]
         return 201, {"id": clone["id"]}

@@ -35,9 +35,7 @@ namespace Torritix.PowerStore.Management.Model
         public FcPort(FcPortInstance instance)
         {
             Id = instance.Id;
-            // Name is set from instance.Id, not from a name field, so Name and Id always hold the
-            // same value.
-            Name = instance.Id;
+            Name = instance.Name;
             NodeId = instance.NodeId;
             Wwn = instance.Wwn;
             IsLinkUp = instance.IsLinkUp;

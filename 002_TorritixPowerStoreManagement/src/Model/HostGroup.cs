@@ -71,9 +71,7 @@ namespace Torritix.PowerStore.Management.Model
             builder.Append("  Description: ").Append(Description).Append("\n");
             builder.Append("  OsType: ").Append(OsType).Append("\n");
             builder.Append("  Protocol: ").Append(Protocol).Append("\n");
-            // Hosts is appended directly and not through ArrayUtils.ToString, unlike the other
-            // lists here.
-            builder.Append("  Hosts: ").Append(Hosts).Append("\n");
+            builder.Append("  Hosts: ").Append(Util.ArrayUtils.ToString(Hosts)).Append("\n");
             builder.Append("  VolumeMappings: ").Append(Util.ArrayUtils.ToString(VolumeMappings)).Append("\n");
             builder.Append("}\n");
 
