@@ -43,7 +43,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="readTime">Amount of time spent reading data from the PowerStore system.</param>
         /// <param name="writeTime">Amount of time spent writing data to the PowerStore system.</param>
         /// <param name="sessionTypeL10n">Type identifying the session as a migration session or an external I/O session with localized.</param>
-        public CopyMetricsByAppliance(string timestamp = null, int repeatCount = default(int), CopySessionTypeEnum? sessionType = null, string applianceId = null, long dataTransferred = default(long), long dataRemaining = default(long), long transferTime = default(long), float transferRate = default(float), long readTime = default(long), long writeTime = default(long), string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public CopyMetricsByAppliance(string timestamp = null, int repeatCount = default(int), CopySessionTypeEnum? sessionType = null, string applianceId = null, long dataTransferred = default(long), long dataRemaining = default(long), long transferTime = default(long), float transferRate = default(float), long readTime = default(long), long writeTime = default(long), string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
             // Every argument is optional. Omitted counts, amounts and times start at 0, and
             // omitted strings and SessionType start at null, so JSON output leaves them out. No
