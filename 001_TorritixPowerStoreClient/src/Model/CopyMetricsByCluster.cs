@@ -42,7 +42,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="readTime">Amount of time spent reading data from the PowerStore system.</param>
         /// <param name="writeTime">Amount of time spent writing data to the PowerStore system.</param>
         /// <param name="sessionTypeL10n">Type identifying the session as a migration session or an external I/O session with localized.</param>
-        public CopyMetricsByCluster(string timestamp = null, int repeatCount = default(int), CopySessionTypeEnum? sessionType = null, long dataTransferred = default(long), long dataRemaining = default(long), long transferTime = default(long), float transferRate = default(float), long readTime = default(long), long writeTime = default(long), string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public CopyMetricsByCluster(string timestamp = null, int repeatCount = default(int), CopySessionTypeEnum? sessionType = null, long dataTransferred = default(long), long dataRemaining = default(long), long transferTime = default(long), float transferRate = default(float), long readTime = default(long), long writeTime = default(long), string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
             // Holds the same members as CopyMetricsByAppliance except ApplianceId. Every argument
             // is optional. Omitted numbers start at 0, and omitted strings and SessionType start
