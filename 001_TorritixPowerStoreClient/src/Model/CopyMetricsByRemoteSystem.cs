@@ -43,7 +43,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="sessionTypeL10n">Localized session_type..</param>
         /// <param name="entity">Entity.</param>
         /// <param name="entityL10n">Localized entity.</param>
-        public CopyMetricsByRemoteSystem(string timestamp = null, int repeatCount = 0, CopySessionTypeEnum? sessionType = null, string remoteSystemId = null, long dataTransferred = 0L, long dataRemaining = 0L, long transferTime = 0L, float transferRate = 0f, long readTime = 0L, long writeTime = 0L, string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public CopyMetricsByRemoteSystem(string timestamp = null, int repeatCount = 0, CopySessionTypeEnum? sessionType = null, string remoteSystemId = null, long dataTransferred = 0L, long dataRemaining = 0L, long transferTime = 0L, float transferRate = 0f, long readTime = 0L, long writeTime = 0L, string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
             // Values are stored exactly as passed. No range rule is applied here, so a negative
             // count or time is accepted until IValidatableObject.Validate is run.
