@@ -584,7 +584,7 @@ namespace Torritix.PowerStore.Client.Model
                 // running value by 59.
                 hashCode = hashCode * 59 + this.IsLinkUp.GetHashCode();
                 if (this.SupportedSpeeds != null)
-                    hashCode = hashCode * 59 + this.SupportedSpeeds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SupportedSpeeds.Aggregate(17, (h, s) => h * 59 + s.GetHashCode());
                 // A nullable enum without a value returns 0 from GetHashCode. An unset speed
                 // therefore takes a step like any zero value and never throws.
                 hashCode = hashCode * 59 + this.CurrentSpeed.GetHashCode();
@@ -607,7 +607,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.HypervisorVswitchId != null)
                     hashCode = hashCode * 59 + this.HypervisorVswitchId.GetHashCode();
                 if (this.SupportedSpeedsL10n != null)
-                    hashCode = hashCode * 59 + this.SupportedSpeedsL10n.GetHashCode();
+                    hashCode = hashCode * 59 + this.SupportedSpeedsL10n.Aggregate(17, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 if (this.CurrentSpeedL10n != null)
                     hashCode = hashCode * 59 + this.CurrentSpeedL10n.GetHashCode();
                 if (this.RequestedSpeedL10n != null)
@@ -615,7 +615,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.PortConnectorTypeL10n != null)
                     hashCode = hashCode * 59 + this.PortConnectorTypeL10n.GetHashCode();
                 if (this.IpPorts != null)
-                    hashCode = hashCode * 59 + this.IpPorts.GetHashCode();
+                    hashCode = hashCode * 59 + this.IpPorts.Aggregate(17, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
                 if (this.Appliance != null)
                     hashCode = hashCode * 59 + this.Appliance.GetHashCode();
                 if (this.Node != null)
