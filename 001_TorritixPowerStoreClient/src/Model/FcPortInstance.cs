@@ -468,7 +468,7 @@ namespace Torritix.PowerStore.Client.Model
                 // A bool contributes 1 for true and 0 for false.
                 hashCode = hashCode * 59 + this.IsLinkUp.GetHashCode();
                 if (this.SupportedSpeeds != null)
-                    hashCode = hashCode * 59 + this.SupportedSpeeds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SupportedSpeeds.Aggregate(41, (h, s) => h * 59 + s.GetHashCode());
                     // An unset nullable contributes 0 but still multiplies the running value by
                     // 59. A null reference field, by contrast, is skipped and leaves the value
                     // untouched.
@@ -484,7 +484,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.PartnerId != null)
                     hashCode = hashCode * 59 + this.PartnerId.GetHashCode();
                 if (this.SupportedSpeedsL10n != null)
-                    hashCode = hashCode * 59 + this.SupportedSpeedsL10n.GetHashCode();
+                    hashCode = hashCode * 59 + this.SupportedSpeedsL10n.Aggregate(41, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 if (this.CurrentSpeedL10n != null)
                     hashCode = hashCode * 59 + this.CurrentSpeedL10n.GetHashCode();
                 if (this.RequestedSpeedL10n != null)
