@@ -445,17 +445,33 @@ namespace Torritix.PowerStore.Client.Model
                     hashCode = hashCode * 59 + this.AuditDir.GetHashCode();
                 hashCode = hashCode * 59 + this.AuditMaxSize.GetHashCode();
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Hosts);
                 if (this.Users != null)
-                    hashCode = hashCode * 59 + this.Users.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Users);
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Groups);
                 hashCode = hashCode * 59 + this.IsAllowedHosts.GetHashCode();
                 hashCode = hashCode * 59 + this.IsAllowedUsers.GetHashCode();
                 hashCode = hashCode * 59 + this.IsAllowedGroups.GetHashCode();
                 if (this.NasServer != null)
                     hashCode = hashCode * 59 + this.NasServer.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets a hash code from the entries of a list, in order
+        /// </summary>
+        /// <param name="list">List to hash</param>
+        /// <returns>Hash code</returns>
+        private static int ListHashCode(List<string> list)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (string item in list)
+                    hash = hash * 31 + (item != null ? item.GetHashCode() : 0);
+                return hash;
             }
         }
 
