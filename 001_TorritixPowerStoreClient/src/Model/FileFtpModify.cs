@@ -45,22 +45,21 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="isAllowedHosts">If true, the hosts list defines the allowed hosts; if false, the hosts list defines the denied hosts (default: true).</param>
         /// <param name="isAllowedUsers">If true, the users list defines the allowed users; if false, the users list defines the denied users (default: true).</param>
         /// <param name="isAllowedGroups">If true, the groups list defines the allowed groups; if false, the groups list defines the denied groups (default: true).</param>
-        public FileFtpModify(bool isFtpEnabled = false, bool isSftpEnabled = false, bool isSmbAuthenticationEnabled = true, bool isUnixAuthenticationEnabled = true, bool isAnonymousAuthenticationEnabled = true, bool isHomedirLimitEnabled = false, string defaultHomedir = null, string welcomeMessage = null, string messageOfTheDay = null, bool isAuditEnabled = false, string auditDir = null, long auditMaxSize = default(long), List<string> hosts = null, List<string> addHosts = null, List<string> removeHosts = null, List<string> users = null, List<string> addUsers = null, List<string> removeUsers = null, List<string> groups = null, List<string> addGroups = null, List<string> removeGroups = null, bool isAllowedHosts = true, bool isAllowedUsers = true, bool isAllowedGroups = true)
+        public FileFtpModify(bool? isFtpEnabled = default(bool?), bool? isSftpEnabled = default(bool?), bool? isSmbAuthenticationEnabled = true, bool? isUnixAuthenticationEnabled = true, bool? isAnonymousAuthenticationEnabled = true, bool? isHomedirLimitEnabled = default(bool?), string defaultHomedir = null, string welcomeMessage = null, string messageOfTheDay = null, bool? isAuditEnabled = default(bool?), string auditDir = null, long auditMaxSize = default(long), List<string> hosts = null, List<string> addHosts = null, List<string> removeHosts = null, List<string> users = null, List<string> addUsers = null, List<string> removeUsers = null, List<string> groups = null, List<string> addGroups = null, List<string> removeGroups = null, bool? isAllowedHosts = true, bool? isAllowedUsers = true, bool? isAllowedGroups = true)
         {
             // Builds the body of a change request. Each argument is stored as given, with no
             // checks. Lists are kept by reference, so later edits to a caller's list show up in
             // the JSON and in Equals.
             this.IsFtpEnabled = isFtpEnabled;
             // Every member carries EmitDefaultValue=false, and Newtonsoft.Json honors it in
-            // ToJson. A false flag, an AuditMaxSize of 0 and a null string or list are left out of
-            // the request. So a flag set to false is sent the same way as a flag not set at all:
-            // by leaving it out. A flag appears in the request only when it is true.
+            // ToJson. A flag not set, an AuditMaxSize of 0 and a null string or list are left out
+            // of the request. A flag set to false or true is sent.
             this.IsSftpEnabled = isSftpEnabled;
             // The three authentication flags and the three IsAllowed flags default to true. So new
             // FileFtpModify() with no arguments serializes to exactly six members, all true:
             // is_smb_authentication_enabled, is_unix_authentication_enabled,
             // is_anonymous_authentication_enabled, is_allowed_hosts, is_allowed_users and
-            // is_allowed_groups. Passing false for one of them drops it from the JSON.
+            // is_allowed_groups. Passing false for one of them sends it as false.
             this.IsSmbAuthenticationEnabled = isSmbAuthenticationEnabled;
             this.IsUnixAuthenticationEnabled = isUnixAuthenticationEnabled;
             this.IsAnonymousAuthenticationEnabled = isAnonymousAuthenticationEnabled;
@@ -102,42 +101,42 @@ namespace Torritix.PowerStore.Client.Model
         /// </summary>
         /// <value>If true, FTP is enabled.</value>
         [DataMember(Name="is_ftp_enabled", EmitDefaultValue=false)]
-        public bool IsFtpEnabled { get; set; }
+        public bool? IsFtpEnabled { get; set; }
 
         /// <summary>
         /// If true, SFTP is enabled.
         /// </summary>
         /// <value>If true, SFTP is enabled.</value>
         [DataMember(Name="is_sftp_enabled", EmitDefaultValue=false)]
-        public bool IsSftpEnabled { get; set; }
+        public bool? IsSftpEnabled { get; set; }
 
         /// <summary>
         /// If true, SMB-authentication is enabled (default: true)
         /// </summary>
         /// <value>If true, SMB-authentication is enabled (default: true)</value>
         [DataMember(Name="is_smb_authentication_enabled", EmitDefaultValue=false)]
-        public bool IsSmbAuthenticationEnabled { get; set; }
+        public bool? IsSmbAuthenticationEnabled { get; set; }
 
         /// <summary>
         /// If true, UNIX-authentication is enabled (default: true)
         /// </summary>
         /// <value>If true, UNIX-authentication is enabled (default: true)</value>
         [DataMember(Name="is_unix_authentication_enabled", EmitDefaultValue=false)]
-        public bool IsUnixAuthenticationEnabled { get; set; }
+        public bool? IsUnixAuthenticationEnabled { get; set; }
 
         /// <summary>
         /// If true, anonymous-authentication is enabled (default: true)
         /// </summary>
         /// <value>If true, anonymous-authentication is enabled (default: true)</value>
         [DataMember(Name="is_anonymous_authentication_enabled", EmitDefaultValue=false)]
-        public bool IsAnonymousAuthenticationEnabled { get; set; }
+        public bool? IsAnonymousAuthenticationEnabled { get; set; }
 
         /// <summary>
         /// If true, home directory limiting is enabled.
         /// </summary>
         /// <value>If true, home directory limiting is enabled.</value>
         [DataMember(Name="is_homedir_limit_enabled", EmitDefaultValue=false)]
-        public bool IsHomedirLimitEnabled { get; set; }
+        public bool? IsHomedirLimitEnabled { get; set; }
 
         /// <summary>
         /// Default home directory (only supported if home directory limiting is enabled).
@@ -165,7 +164,7 @@ namespace Torritix.PowerStore.Client.Model
         /// </summary>
         /// <value>If true, FTP audit logging is enabled.</value>
         [DataMember(Name="is_audit_enabled", EmitDefaultValue=false)]
-        public bool IsAuditEnabled { get; set; }
+        public bool? IsAuditEnabled { get; set; }
 
         /// <summary>
         /// Directory to which FTP audit log files are written.
@@ -249,21 +248,21 @@ namespace Torritix.PowerStore.Client.Model
         /// </summary>
         /// <value>If true, the hosts list defines the allowed hosts; if false, the hosts list defines the denied hosts (default: true)</value>
         [DataMember(Name="is_allowed_hosts", EmitDefaultValue=false)]
-        public bool IsAllowedHosts { get; set; }
+        public bool? IsAllowedHosts { get; set; }
 
         /// <summary>
         /// If true, the users list defines the allowed users; if false, the users list defines the denied users (default: true)
         /// </summary>
         /// <value>If true, the users list defines the allowed users; if false, the users list defines the denied users (default: true)</value>
         [DataMember(Name="is_allowed_users", EmitDefaultValue=false)]
-        public bool IsAllowedUsers { get; set; }
+        public bool? IsAllowedUsers { get; set; }
 
         /// <summary>
         /// If true, the groups list defines the allowed groups; if false, the groups list defines the denied groups (default: true)
         /// </summary>
         /// <value>If true, the groups list defines the allowed groups; if false, the groups list defines the denied groups (default: true)</value>
         [DataMember(Name="is_allowed_groups", EmitDefaultValue=false)]
-        public bool IsAllowedGroups { get; set; }
+        public bool? IsAllowedGroups { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object
