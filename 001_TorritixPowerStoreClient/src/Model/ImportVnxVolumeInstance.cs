@@ -335,7 +335,8 @@ namespace Torritix.PowerStore.Client.Model
                     hashCode = hashCode * 59 + this.ImportVnxConsistencyGroupId.GetHashCode();
                 hashCode = hashCode * 59 + this.ImportableCriteria.GetHashCode();
                 if (this.HostVolumeIds != null)
-                    hashCode = hashCode * 59 + this.HostVolumeIds.GetHashCode();
+                    foreach (var hostVolumeId in this.HostVolumeIds)
+                        hashCode = hashCode * 59 + (hostVolumeId != null ? hostVolumeId.GetHashCode() : 0);
                 if (this.HealthL10n != null)
                     hashCode = hashCode * 59 + this.HealthL10n.GetHashCode();
                 if (this.MigrationStateL10n != null)
