@@ -287,9 +287,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Address != null)
                     hashCode = hashCode * 59 + this.Address.GetHashCode();
                 if (this.Purposes != null)
-                    hashCode = hashCode * 59 + this.Purposes.GetHashCode();
+                    hashCode = hashCode * 59 + this.Purposes.Aggregate(17, (h, p) => h * 31 + EqualityComparer<IpPurposeTypeEnum>.Default.GetHashCode(p));
                 if (this.PurposesL10n != null)
-                    hashCode = hashCode * 59 + this.PurposesL10n.GetHashCode();
+                    hashCode = hashCode * 59 + this.PurposesL10n.Aggregate(17, (h, p) => h * 31 + EqualityComparer<string>.Default.GetHashCode(p));
                 if (this.Network != null)
                     hashCode = hashCode * 59 + this.Network.GetHashCode();
                 if (this.IpPort != null)
