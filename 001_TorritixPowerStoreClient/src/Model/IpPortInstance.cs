@@ -322,9 +322,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.TargetIqn != null)
                     hashCode = hashCode * 59 + this.TargetIqn.GetHashCode();
                 if (this.AvailableUsages != null)
-                    hashCode = hashCode * 59 + this.AvailableUsages.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.AvailableUsages);
                 if (this.CurrentUsages != null)
-                    hashCode = hashCode * 59 + this.CurrentUsages.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.CurrentUsages);
                 if (this.BondId != null)
                     hashCode = hashCode * 59 + this.BondId.GetHashCode();
                 if (this.EthPortId != null)
@@ -332,11 +332,11 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.VethPortId != null)
                     hashCode = hashCode * 59 + this.VethPortId.GetHashCode();
                 if (this.AvailableUsagesL10n != null)
-                    hashCode = hashCode * 59 + this.AvailableUsagesL10n.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.AvailableUsagesL10n);
                 if (this.CurrentUsagesL10n != null)
-                    hashCode = hashCode * 59 + this.CurrentUsagesL10n.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.CurrentUsagesL10n);
                 if (this.IpPoolAddresses != null)
-                    hashCode = hashCode * 59 + this.IpPoolAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.IpPoolAddresses);
                 if (this.Partner != null)
                     hashCode = hashCode * 59 + this.Partner.GetHashCode();
                 if (this.Bond != null)
@@ -346,6 +346,17 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.VethPort != null)
                     hashCode = hashCode * 59 + this.VethPort.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (var item in list)
+                    h = h * 31 + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
 
