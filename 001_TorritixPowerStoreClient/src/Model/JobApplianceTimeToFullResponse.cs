@@ -35,7 +35,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="timeToFullPessimistic">Pessimistic value of Time-to-full forecast is the anticipated time_to_full assuming periods of total data reduction lower than the client’s average is achieved to create a heavier capacity utilization. This is generally the recommended value for the client to use when assessing capacity utilization potential..</param>
         /// <param name="timeToFullOptimistic">Optimistic value of time_to_full forecast  is the anticipated time_to_full assuming periods of total data reduction higher than the client’s average is achieved to create a lighter capacity utilization..</param>
         /// <param name="timeToFullStatus">Gets or Sets TimeToFullStatus.</param>
-        public JobApplianceTimeToFullResponse(string applianceId = default(string), string endOfForecast = default(string), string timeToFull = default(string), string timeToFullPessimistic = default(string), string timeToFullOptimistic = default(string), ForecastTimeToFullStatusEnum? timeToFullStatus = default(ForecastTimeToFullStatusEnum?), string timeToFullStatusL10n = default(string), string responseType = default(string))
+        public JobApplianceTimeToFullResponse(string applianceId = default(string), string endOfForecast = default(string), string timeToFull = default(string), string timeToFullPessimistic = default(string), string timeToFullOptimistic = default(string), ForecastTimeToFullStatusEnum? timeToFullStatus = default(ForecastTimeToFullStatusEnum?), string timeToFullStatusL10n = default(string), string responseType = default(string)) : base(responseType)
         { 
             // Every field is a string or a nullable enum, so an omitted argument leaves its field
             // null.
