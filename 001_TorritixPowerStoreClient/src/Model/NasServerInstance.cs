@@ -562,28 +562,39 @@ namespace Torritix.PowerStore.Client.Model {
                 if (this.CurrentUnixDirectoryServiceL10n != null)
                     hashCode = hashCode * 59 + this.CurrentUnixDirectoryServiceL10n.GetHashCode();
                 if (this.FileInterfaces != null)
-                    hashCode = hashCode * 59 + this.FileInterfaces.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileInterfaces);
                 if (this.FileNdmps != null)
-                    hashCode = hashCode * 59 + this.FileNdmps.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileNdmps);
                 if (this.FileVirusCheckers != null)
-                    hashCode = hashCode * 59 + this.FileVirusCheckers.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileVirusCheckers);
                 if (this.NfsServers != null)
-                    hashCode = hashCode * 59 + this.NfsServers.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.NfsServers);
                 if (this.SmbServers != null)
-                    hashCode = hashCode * 59 + this.SmbServers.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.SmbServers);
                 if (this.FileDnses != null)
-                    hashCode = hashCode * 59 + this.FileDnses.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileDnses);
                 if (this.FileFtps != null)
-                    hashCode = hashCode * 59 + this.FileFtps.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileFtps);
                 if (this.FileKerberoses != null)
-                    hashCode = hashCode * 59 + this.FileKerberoses.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileKerberoses);
                 if (this.FileLdaps != null)
-                    hashCode = hashCode * 59 + this.FileLdaps.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileLdaps);
                 if (this.FileNises != null)
-                    hashCode = hashCode * 59 + this.FileNises.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileNises);
                 if (this.FileSystems != null)
-                    hashCode = hashCode * 59 + this.FileSystems.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.FileSystems);
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 41;
+                foreach (var item in list)
+                    h = h * 59 + (item == null ? 0 : EqualityComparer<T>.Default.GetHashCode(item));
+                return h;
             }
         }
 
