@@ -410,15 +410,15 @@ namespace Torritix.PowerStore.Client.Model
                     if (this.NfsOwnerUsername != null)
                     hashCode = hashCode * 59 + this.NfsOwnerUsername.GetHashCode();
                     if (this.NoAccessHosts != null)
-                    hashCode = hashCode * 59 + this.NoAccessHosts.GetHashCode();
+                    hashCode = hashCode * 59 + HostListHash(this.NoAccessHosts);
                     if (this.ReadOnlyHosts != null)
-                    hashCode = hashCode * 59 + this.ReadOnlyHosts.GetHashCode();
+                    hashCode = hashCode * 59 + HostListHash(this.ReadOnlyHosts);
                     if (this.ReadOnlyRootHosts != null)
-                    hashCode = hashCode * 59 + this.ReadOnlyRootHosts.GetHashCode();
+                    hashCode = hashCode * 59 + HostListHash(this.ReadOnlyRootHosts);
                     if (this.ReadWriteHosts != null)
-                    hashCode = hashCode * 59 + this.ReadWriteHosts.GetHashCode();
+                    hashCode = hashCode * 59 + HostListHash(this.ReadWriteHosts);
                     if (this.ReadWriteRootHosts != null)
-                    hashCode = hashCode * 59 + this.ReadWriteRootHosts.GetHashCode();
+                    hashCode = hashCode * 59 + HostListHash(this.ReadWriteRootHosts);
                     // An int hashes to its own value, so the default -2 adds -2. A bool adds 1 for
                     // true and 0 for false. These three fields are value types and are always
                     // folded in.
@@ -437,6 +437,17 @@ namespace Torritix.PowerStore.Client.Model
                 // The result is only meaningful within one process run, because string hash codes
                 // can differ between runs and platforms.
                 return hashCode;
+            }
+        }
+
+        private static int HostListHash(List<string> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (string item in list)
+                    hash = hash * 59 + (item != null ? item.GetHashCode() : 0);
+                return hash;
             }
         }
 
