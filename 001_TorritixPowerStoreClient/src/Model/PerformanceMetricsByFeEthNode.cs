@@ -39,7 +39,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="repeatCount">Represents the number of identical statistics received starting with the current sample. . </param>
         /// <param name="entity">.</param>
         /// <param name="entityL10n">.</param>
-        public PerformanceMetricsByFeEthNode(string nodeId = default(string), string applianceId = default(string), string timestamp = default(string), float bytesRxPs = default(float), float bytesTxPs = default(float), float pktRxPs = default(float), float pktTxPs = default(float), float pktRxNoBufferErrorPs = default(float), float pktRxCrcErrorPs = default(float), float pktTxErrorPs = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public PerformanceMetricsByFeEthNode(string nodeId = default(string), string applianceId = default(string), string timestamp = default(string), float bytesRxPs = default(float), float bytesTxPs = default(float), float pktRxPs = default(float), float pktTxPs = default(float), float pktRxNoBufferErrorPs = default(float), float pktRxCrcErrorPs = default(float), float pktTxErrorPs = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // Parameters left at their defaults give null strings, 0 for every rate and 0 for
             // RepeatCount. With EmitDefaultValue = false, those members are left out of the JSON,
