@@ -39,7 +39,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="avgIoSize">avgIoSize.</param>
         /// <param name="entity">Entity used for metrics collection..</param>
         /// <param name="entityL10n">Localized name for the metrics entity..</param>
-        public PerformanceMetricsByNfs(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public PerformanceMetricsByNfs(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
             // Values are copied as given with no range check; a negative repeatCount is stored and
             // surfaces only when Validate is enumerated.
