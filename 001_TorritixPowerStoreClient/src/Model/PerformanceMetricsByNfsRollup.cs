@@ -49,6 +49,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="entity">Entity used for metrics collection..</param>
         /// <param name="entityL10n">Localized name for the metrics entity..</param>
         public PerformanceMetricsByNfsRollup(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float avgReadIops = default(float), float avgWriteIops = default(float), float avgTotalIops = default(float), float maxReadIops = default(float), float maxWriteIops = default(float), float maxIops = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float maxAvgReadLatency = default(float), float maxAvgWriteLatency = default(float), float maxAvgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), float maxAvgReadSize = default(float), float maxAvgWriteSize = default(float), float maxAvgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+            : base(entity, entityL10n)
         {
             // Each argument is stored as given; nothing ties a Max value to its Avg counterpart,
             // so a MaxIops below AvgTotalIops is accepted and Validate does not report it.
