@@ -36,7 +36,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="totalIops">totalIops.</param>
         /// <param name="entity">Entity used for metrics collection..</param>
         /// <param name="entityL10n">Localized name for the metrics entity..</param>
-        public PerformanceMetricsByNfsv3(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float mdOps = default(float), float failedMdOps = default(float), float avgMdLatency = default(float), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public PerformanceMetricsByNfsv3(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float mdOps = default(float), float failedMdOps = default(float), float avgMdLatency = default(float), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
             // Arguments are stored without checks; a negative repeatCount stays until Validate
             // reports it, and nothing relates FailedMdOps to MdOps or TotalIops to the read and
