@@ -34,7 +34,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="totalIops">The sum of read and write operations per second. The average number of metadata operations per second..</param>
         /// <param name="entity">Entities supported by metrics.</param>
         /// <param name="entityL10n">Localized Entities supported by metrics.</param>
-        public PerformanceMetricsByNfsv4(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float mdOps = default(float), float failedMdOps = default(float), float avgMdLatency = default(float), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public PerformanceMetricsByNfsv4(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float mdOps = default(float), float failedMdOps = default(float), float avgMdLatency = default(float), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // All arguments are optional; omitted metrics stay 0 and omitted strings stay null.
             // During deserialization the protected parameterless constructor is used instead, and
