@@ -40,6 +40,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="entity">Type of entities the data relates to (required).</param>
         /// <param name="entityL10n">Localization of entity (required).</param>
         public PerformanceMetricsBySmbClient(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) 
+            : base(entity, entityL10n)
         {
             // Every argument has a default, so a call with no arguments leaves both strings null
             // and every number at zero. Because each member is marked EmitDefaultValue=false,
