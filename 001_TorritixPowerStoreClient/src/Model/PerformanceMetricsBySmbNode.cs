@@ -40,7 +40,7 @@ namespace Torritix.PowerStore.Client.Model {
         /// <param name="avgIoSize">Average IO size (average value, in bytes).</param>
         /// <param name="entity">entity (default to MetricsEntityEnum.Volume).</param>
         /// <param name="entityL10n">Localized description of entity. Applicable only for responses..</param>
-        public PerformanceMetricsBySmbNode(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = MetricsEntityEnum.Volume, string entityL10n = default(string))
+        public PerformanceMetricsBySmbNode(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = MetricsEntityEnum.Volume, string entityL10n = default(string)) : base(entity: entity, entityL10n: entityL10n)
         {
             // Arguments are stored unchanged, with no range check. Omitted numbers stay 0, and
             // because every member has EmitDefaultValue=false they are dropped from JSON output
