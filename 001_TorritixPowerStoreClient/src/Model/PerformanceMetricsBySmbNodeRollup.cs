@@ -53,6 +53,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="entity">entity.</param>
         /// <param name="entityL10n">entityL10n.</param>
         public PerformanceMetricsBySmbNodeRollup(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float avgReadIops = default(float), float avgWriteIops = default(float), float avgIops = default(float), float avgCalls = default(float), float maxReadIops = default(float), float maxWriteIops = default(float), float maxIops = default(float), float maxCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float maxAvgReadLatency = default(float), float maxAvgWriteLatency = default(float), float maxAvgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), float maxAvgReadSize = default(float), float maxAvgWriteSize = default(float), float maxAvgSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+            : base(entity, entityL10n)
         {
             // Every parameter defaults to null or zero. Each member is marked
             // EmitDefaultValue=false, so a value left at its default is omitted from the JSON that
