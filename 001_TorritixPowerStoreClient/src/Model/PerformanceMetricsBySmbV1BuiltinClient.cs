@@ -43,6 +43,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="entity">entity.</param>
         /// <param name="entityL10n">entityL10n.</param>
         public PerformanceMetricsBySmbV1BuiltinClient(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+            : base(entity, entityL10n)
         {
             // Parameters default to null or zero. With EmitDefaultValue=false such values are
             // dropped from ToJson output, so a measured zero and a missing value look alike in
