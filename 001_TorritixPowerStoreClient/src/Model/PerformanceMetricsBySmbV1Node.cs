@@ -42,7 +42,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="avgIoSize">Average transfer size - bytes.  (required).</param>
         /// <param name="entity">Entity is smb node avg (required).</param>
         /// <param name="entityL10n">Localize message of entity.</param>
-        public PerformanceMetricsBySmbV1Node(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base()
+        public PerformanceMetricsBySmbV1Node(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // to ensure "readIops" is required (not null)
             this.ReadIops = readIops;
