@@ -41,7 +41,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="avgIoSize">Average IO size (read + write) in bytes (required).</param>
         /// <param name="entity">entity.</param>
         /// <param name="entityL10n">Localized name of enum entity.</param>
-        public PerformanceMetricsBySmbV2BuiltinClient(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public PerformanceMetricsBySmbV2BuiltinClient(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // Every parameter is optional, so omitted strings stay null and omitted figures stay
             // 0. Under EmitDefaultValue=false, those defaults are dropped from JSON output rather
