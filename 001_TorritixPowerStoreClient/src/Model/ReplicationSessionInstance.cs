@@ -396,7 +396,8 @@ namespace Torritix.PowerStore.Client.Model
                 // Only non-null reference fields take part here, so a null list or nested object
                 // leaves the running value unchanged at this step.
                 if (this.StorageElementPairs != null)
-                    hashCode = hashCode * 59 + this.StorageElementPairs.GetHashCode();
+                    foreach (var pair in this.StorageElementPairs)
+                        hashCode = hashCode * 59 + (pair == null ? 0 : pair.GetHashCode());
                 if (this.StateL10n != null)
                     hashCode = hashCode * 59 + this.StateL10n.GetHashCode();
                 if (this.RoleL10n != null)
