@@ -50,7 +50,7 @@ namespace Torritix.PowerStore.Client.Model
         /// EmitDefaultValue=false, so a zero capacity, savings or repeat count is left out of the
         /// JSON just as if it had never been set.
         /// </summary>
-        public SpaceMetricsByStorageContainerRollup(string storageContainerId = default(string), string timestamp = default(string), long lastLogicalProvisioned = default(long), long lastLogicalUsed = default(long), float lastSnapshotSavings = default(float), long maxLogicalProvisioned = default(long), long maxLogicalUsed = default(long), float maxSnapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public SpaceMetricsByStorageContainerRollup(string storageContainerId = default(string), string timestamp = default(string), long lastLogicalProvisioned = default(long), long lastLogicalUsed = default(long), float lastSnapshotSavings = default(float), long maxLogicalProvisioned = default(long), long maxLogicalUsed = default(long), float maxSnapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // A null id is stored as given; Equals treats two null ids as equal and GetHashCode
             // skips a null id.
