@@ -48,7 +48,7 @@ namespace Torritix.PowerStore.Client.Model
         /// Numeric arguments default to zero, and with EmitDefaultValue=false on every member a
         /// zero value is dropped from serialized JSON exactly like an unset one.
         /// </summary>
-        public SpaceMetricsByVg(string vgId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), long snapCloneLogicalUsed = default(long), float thinSavings = default(float), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public SpaceMetricsByVg(string vgId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), long snapCloneLogicalUsed = default(long), float thinSavings = default(float), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // A null volume group id is kept as given; Equals counts two null ids as equal and
             // GetHashCode leaves a null id out.
