@@ -39,7 +39,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="repeatCount">Total aggregated samples in timeframe specified..</param>
         /// <param name="entity">Specifies resource sample belongs to..</param>
         /// <param name="entityL10n">Localized resource name for Entity..</param>
-        public SpaceMetricsByVm(string vmId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), long uniquePhysicalUsed = default(long), long snapCloneLogicalUsed = default(long), float thinSavings = default(float), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public SpaceMetricsByVm(string vmId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), long uniquePhysicalUsed = default(long), long snapCloneLogicalUsed = default(long), float thinSavings = default(float), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // Every argument defaults to null or zero, so an omitted argument leaves its member at
             // a value that ToJson then leaves out of the output.
