@@ -37,7 +37,7 @@ namespace Torritix.PowerStore.Client.Model {
         /// <param name="repeatCount">Indicates how many times metrics were repeated during the import..</param>
         /// <param name="entity">entity.</param>
         /// <param name="entityL10n">Localized entity value..</param>
-        public SpaceMetricsByVmRollup(string vmId = null, string timestamp = null, long lastLogicalProvisioned = 0, long lastLogicalUsed = 0, long lastUniquePhysicalUsed = 0, long lastSnapCloneLogicalUsed = 0, float lastThinSavings = 0, float lastSnapshotSavings = 0, long maxLogicalProvisioned = 0, long maxLogicalUsed = 0, long maxUniquePhysicalUsed = 0, long maxSnapCloneLogicalUsed = 0, float maxThinSavings = 0, float maxSnapshotSavings = 0, int repeatCount = 0, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) {
+        public SpaceMetricsByVmRollup(string vmId = null, string timestamp = null, long lastLogicalProvisioned = 0, long lastLogicalUsed = 0, long lastUniquePhysicalUsed = 0, long lastSnapCloneLogicalUsed = 0, float lastThinSavings = 0, float lastSnapshotSavings = 0, long maxLogicalProvisioned = 0, long maxLogicalUsed = 0, long maxUniquePhysicalUsed = 0, long maxSnapCloneLogicalUsed = 0, float maxThinSavings = 0, float maxSnapshotSavings = 0, int repeatCount = 0, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n) {
             // The constructor stores every value as given, negative sizes included. The
             // non-negative rule is applied only when Validate is enumerated. Every parameter is
             // optional, so calling it with no arguments gives null identifiers and all metrics at
