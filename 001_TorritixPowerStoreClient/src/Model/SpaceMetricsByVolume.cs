@@ -29,7 +29,7 @@ namespace Torritix.PowerStore.Client.Model {
         /// <param name="repeatCount">Indicates how many times metrics were repeated during the import..</param>
         /// <param name="entity">entity.</param>
         /// <param name="entityL10n">Localized entity value..</param>
-        public SpaceMetricsByVolume(string applianceId = null, string volumeId = null, string timestamp = null, long logicalProvisioned = 0, long logicalUsed = 0, float thinSavings = 0, int repeatCount = 0, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) {
+        public SpaceMetricsByVolume(string applianceId = null, string volumeId = null, string timestamp = null, long logicalProvisioned = 0, long logicalUsed = 0, float thinSavings = 0, int repeatCount = 0, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n) {
             // Values are stored as given, negative sizes included, and are checked only when
             // Validate is enumerated. With no arguments, the identifiers are null and the metrics
             // are zero.
