@@ -40,7 +40,7 @@ namespace Torritix.PowerStore.Client.Model
         /// not use this constructor; it goes through the protected parameterless one and then sets
         /// each property.
         /// </summary>
-        public SpaceMetricsByVolumeFamily(string applianceId = default(string), string familyId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), long sharedLogicalUsed = default(long), long uniquePhysicalUsed = default(long), long snapCloneLogicalUsed = default(long), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public SpaceMetricsByVolumeFamily(string applianceId = default(string), string familyId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), long sharedLogicalUsed = default(long), long uniquePhysicalUsed = default(long), long snapCloneLogicalUsed = default(long), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             this.ApplianceId = applianceId;
             this.FamilyId = familyId;
