@@ -412,7 +412,8 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.AcknowledgedTimestamp != null)
                     hashCode = hashCode * 59 + this.AcknowledgedTimestamp.GetHashCode();
                 if (this.Events != null)
-                    hashCode = hashCode * 59 + this.Events.GetHashCode();
+                    foreach (var item in this.Events)
+                        hashCode = hashCode * 59 + EqualityComparer<EventInstance>.Default.GetHashCode(item);
                 if (this.SeverityL10n != null)
                     hashCode = hashCode * 59 + this.SeverityL10n.GetHashCode();
                 if (this.ResourceTypeL10n != null)
