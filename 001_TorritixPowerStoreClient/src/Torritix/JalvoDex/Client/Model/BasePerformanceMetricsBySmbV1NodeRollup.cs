@@ -479,10 +479,10 @@ namespace Torritix.PowerStore.Client.Model
             }
 
             // RepeatCount (int) minimum
-            if(this.RepeatCount < (int)0)
+            if(this.RepeatCount < (int)1)
             {
-                // Only negative values fail this check. Zero is accepted.
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for RepeatCount, must be a value greater than or equal to 0.", new [] { "RepeatCount" });
+                // Zero and negative values fail this check.
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for RepeatCount, must be a value greater than or equal to 1.", new [] { "RepeatCount" });
             }
 
             // If no check failed, the sequence is empty, and that empty result means the object is
