@@ -758,14 +758,28 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.ProtectionPolicy != null)
                     hashCode = hashCode * 59 + this.ProtectionPolicy.GetHashCode();
                 if (this.FileTreeQuotas != null)
-                    hashCode = hashCode * 59 + this.FileTreeQuotas.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FileTreeQuotas);
                 if (this.FileUserQuotas != null)
-                    hashCode = hashCode * 59 + this.FileUserQuotas.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.FileUserQuotas);
                 if (this.NfsExports != null)
-                    hashCode = hashCode * 59 + this.NfsExports.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.NfsExports);
                 if (this.SmbShares != null)
-                    hashCode = hashCode * 59 + this.SmbShares.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.SmbShares);
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Hashes the items of a list in order, so lists that compare equal item by item hash alike.
+        /// </summary>
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                var hash = 41;
+                foreach (var item in items)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
