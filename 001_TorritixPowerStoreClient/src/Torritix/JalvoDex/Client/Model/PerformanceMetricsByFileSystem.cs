@@ -42,7 +42,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="avgSize">avgSize.</param>
         /// <param name="entity">entity.</param>
         /// <param name="entityL10n">entityL10n.</param>
-        public PerformanceMetricsByFileSystem(string fileSystemId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float readBandwidth = default(float), float writeBandwidth = default(float), float totalBandwidth = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public PerformanceMetricsByFileSystem(string fileSystemId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float readBandwidth = default(float), float writeBandwidth = default(float), float totalBandwidth = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
 
             // Values are stored exactly as passed, with no range check. A negative repeatCount is
