@@ -40,7 +40,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="avgIoSize">Average size of read and write operations recorded..</param>
         /// <param name="entity">Metrics entity type - node, appliance, cluster, etc..</param>
         /// <param name="entityL10n">Localized entity type..</param>
-        public PerformanceMetricsBySmbV2Node(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public PerformanceMetricsBySmbV2Node(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float readIops = default(float), float writeIops = default(float), float totalIops = default(float), float totalCalls = default(float), float avgReadLatency = default(float), float avgWriteLatency = default(float), float avgLatency = default(float), float avgReadSize = default(float), float avgWriteSize = default(float), float avgIoSize = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // Values are stored exactly as given; a negative repeatCount is reported only by
             // Validate. TotalIops is kept as sent and is not derived from ReadIops and WriteIops.
