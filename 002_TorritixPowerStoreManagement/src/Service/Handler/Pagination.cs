@@ -135,9 +135,11 @@ namespace Torritix.PowerStore.Management.Service.Handler
 
             if (previousInstancesCount > 0)
             {
-                // GetViewBetween throws if its lower bound sorts after the upper bound, which
-                // happens when the new page starts past the current maximum.
-                SortedSet<T> overlaps = instances.GetViewBetween(instancesToProcess[0], instances.Max);
+                // A new page that starts past the current maximum overlaps nothing; GetViewBetween
+                // would throw there, as its lower bound sorts after the upper bound.
+                SortedSet<T> overlaps = fieldComparer.Compare(instancesToProcess[0], instances.Max) > 0
+                    ? new SortedSet<T>(fieldComparer)
+                    : instances.GetViewBetween(instancesToProcess[0], instances.Max);
                 if (total != newTotal)
                 {
                     warning = $"{ResChangedMsg} Original total {total}, new total {newTotal}.";
