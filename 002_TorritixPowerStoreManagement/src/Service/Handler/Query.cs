@@ -14,7 +14,7 @@ namespace Torritix.PowerStore.Management.Service.Handler
         private static readonly ILog log = LogManager.GetCurrentClassLogger();
 
         private const string OrderAsc = ".asc";
-        private const string ParenthesisRegx = @"\(.*\)";
+        private const string ParenthesisRegx = @"\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)";
         private const string NameEq = "&name=eq.";
         private const string OrderEq = "&order=";
         private const string OffsetEq = "&offset=";
