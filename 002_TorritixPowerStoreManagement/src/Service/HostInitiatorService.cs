@@ -51,10 +51,10 @@ namespace Torritix.PowerStore.Management.Service
 
          internal HostInitiatorInstance GetHostInitiatorByPortName(string hostId, string portName)
          {
-            // Port names are compared exactly and are case-sensitive. First throws
-            // InvalidOperationException when no port matches, and also throws when the host has no
-            // initiators, because the list is then null.
-            return GetHostInitiators(hostId).Where(i => string.Equals(i.PortName, portName)).First();
+            // Port names are compared exactly and are case-sensitive. No matching port, as on a
+            // host with no initiators, is reported as not found.
+            return GetHostInitiators(hostId)?.Where(i => string.Equals(i.PortName, portName)).FirstOrDefault()
+                ?? throw new System.Data.ObjectNotFoundException($"Host initiator {portName} not found on host {hostId}");
          }
 
          internal List<HostInitiatorInstance> GetHostInitiators(string hostId)
@@ -134,6 +134,7 @@ namespace Torritix.PowerStore.Management.Service
       /// <param name="initiatorPortName">HostInitiator port name</param>
       /// <returns>HostInitiator object</returns>
       /// <exception cref="ArgumentException">Thrown when required parameter is not set</exception>
+      /// <exception cref="System.Data.ObjectNotFoundException">No initiator with that port name on the host.</exception>
       public HostInitiator GetHostInitiatorByInitiatorPortName(Cluster cluster, string hostId, string hostName, string initiatorPortName)
       {
          Require.HasCluster(cluster);
