@@ -99,7 +99,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 int hashCode = 41;
                 // A null list leaves the hash at 41.
                 if (this.SymmetrixPortKey != null)
-                    hashCode = hashCode * 59 + this.SymmetrixPortKey.GetHashCode();
+                    foreach (var item in this.SymmetrixPortKey)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
