@@ -118,7 +118,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.Initiator != null)
-                    hashCode = hashCode * 59 + this.Initiator.GetHashCode();
+                    foreach (var item in this.Initiator)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
