@@ -309,15 +309,26 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Initiator != null)
-                    hashCode = hashCode * 59 + this.Initiator.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Initiator);
                 if (this.Hostgroup != null)
-                    hashCode = hashCode * 59 + this.Hostgroup.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Hostgroup);
                 if (this.Maskingview != null)
-                    hashCode = hashCode * 59 + this.Maskingview.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Maskingview);
                 if (this.Powerpathhosts != null)
-                    hashCode = hashCode * 59 + this.Powerpathhosts.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Powerpathhosts);
                 hashCode = hashCode * 59 + this.NumOfPowerpathHosts.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int ListHash(System.Collections.Generic.List<string> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (string s in list)
+                    h = h * 31 + (s == null ? 0 : s.GetHashCode());
+                return h;
             }
         }
 
