@@ -187,7 +187,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.PortGroupId != null)
                     hashCode = hashCode * 59 + this.PortGroupId.GetHashCode();
                 if (this.SymmetrixPortKey != null)
-                    hashCode = hashCode * 59 + this.SymmetrixPortKey.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.SymmetrixPortKey);
                 // The counts are always mixed in. A count of 0 multiplies the running value by 59
                 // and adds nothing. For example, with PortGroupId and SymmetrixPortKey null and 2
                 // ports, the value becomes 41*59+2 = 2421.
@@ -196,10 +196,21 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Maskingview != null)
-                    hashCode = hashCode * 59 + this.Maskingview.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Maskingview);
                 if (this.TestId != null)
                     hashCode = hashCode * 59 + this.TestId.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (T item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
