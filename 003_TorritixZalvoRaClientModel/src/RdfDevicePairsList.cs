@@ -103,7 +103,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 // A null list is skipped, so an instance with no pairs hashes to the seed value
                 // 41.
                 if (this.DevicePair != null)
-                    hashCode = hashCode * 59 + this.DevicePair.GetHashCode();
+                    foreach (var pair in this.DevicePair)
+                        hashCode = hashCode * 59 + (pair != null ? pair.GetHashCode() : 0);
 
                 return hashCode;
             }
