@@ -473,11 +473,11 @@ namespace Torritix.ZalvoRa.Client.Model
                     // capacity produce different values.
                     hashCode = hashCode * 59 + this.TotalDeviceCapacity.GetHashCode();
                 if (this.LocalPorts != null)
-                    hashCode = hashCode * 59 + this.LocalPorts.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.LocalPorts);
                 if (this.RemotePorts != null)
-                    hashCode = hashCode * 59 + this.RemotePorts.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.RemotePorts);
                 if (this.Modes != null)
-                    hashCode = hashCode * 59 + this.Modes.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Modes);
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                     // Each flag adds 1 when true and 0 when false before the next multiplication.
@@ -494,15 +494,29 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.BiasEffective.GetHashCode();
                     hashCode = hashCode * 59 + this.WitnessDegraded.GetHashCode();
                 if (this.LocalOnlinePorts != null)
-                    hashCode = hashCode * 59 + this.LocalOnlinePorts.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.LocalOnlinePorts);
                 if (this.RemoteOnlinePorts != null)
-                    hashCode = hashCode * 59 + this.RemoteOnlinePorts.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.RemoteOnlinePorts);
                     // A null DevicePolarity hashes to 0 but still multiplies the running value by
                     // 59, unlike the null reference fields above, which are skipped.
                     hashCode = hashCode * 59 + this.DevicePolarity.GetHashCode();
                 // With this many multiplications the value wraps past the int range, so the result
                 // can be negative.
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Hashes a list by its items in order
+        /// </summary>
+        private static int ListHash(List<string> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (string item in list)
+                    h = h * 31 + (item != null ? item.GetHashCode() : 0);
+                return h;
             }
         }
 
