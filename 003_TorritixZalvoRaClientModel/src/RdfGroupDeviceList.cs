@@ -104,7 +104,7 @@ namespace Torritix.ZalvoRa.Client.Model
 
                 // A null list is skipped, so an empty instance hashes to 41.
                 if (this.Name != null)
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    hashCode = this.Name.Aggregate(hashCode, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
 
                 return hashCode;
             }
