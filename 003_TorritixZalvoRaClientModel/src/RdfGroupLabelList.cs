@@ -102,7 +102,8 @@ namespace Torritix.ZalvoRa.Client.Model
 
                 // A null list is skipped, so an empty instance hashes to 41.
                 if (this.RdfGroupID != null)
-                    hashCode = hashCode * 59 + this.RdfGroupID.GetHashCode();
+                    foreach (var item in this.RdfGroupID)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }
