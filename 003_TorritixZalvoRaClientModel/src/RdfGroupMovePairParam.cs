@@ -229,7 +229,8 @@ namespace Torritix.ZalvoRa.Client.Model
             int hashCode = 41;
             hashCode = (hashCode * 59) + this.TargetRdfGroup.GetHashCode();
             if (this.VolumesToMove != null)
-                hashCode = (hashCode * 59) + this.VolumesToMove.GetHashCode();
+                foreach (var volume in this.VolumesToMove)
+                    hashCode = (hashCode * 59) + (volume == null ? 0 : volume.GetHashCode());
             // Nullable GetHashCode returns 0 for null, so the flags need no null check, unlike the
             // list above.
             hashCode = (hashCode * 59) + this.HalfMove.GetHashCode();
