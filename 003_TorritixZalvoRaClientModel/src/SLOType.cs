@@ -200,9 +200,11 @@ namespace Torritix.ZalvoRa.Client.Model
                 hashCode = hashCode * 59 + this.NumOfWorkloads.GetHashCode();
                 hashCode = hashCode * 59 + this.NumOfStorageGroups.GetHashCode();
                 if (this.WorkloadId != null)
-                    hashCode = hashCode * 59 + this.WorkloadId.GetHashCode();
+                    foreach (var id in this.WorkloadId)
+                        hashCode = hashCode * 59 + (id != null ? id.GetHashCode() : 0);
                 if (this.StorageGroupId != null)
-                    hashCode = hashCode * 59 + this.StorageGroupId.GetHashCode();
+                    foreach (var id in this.StorageGroupId)
+                        hashCode = hashCode * 59 + (id != null ? id.GetHashCode() : 0);
                 return hashCode;
             }
         }
