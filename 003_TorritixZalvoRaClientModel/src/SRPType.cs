@@ -317,7 +317,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 hashCode = hashCode * 59 + this.TotalSrdfDseAllocatedCapGb.GetHashCode();
                 hashCode = hashCode * 59 + this.RdfaDse.GetHashCode();
                 if (this.DiskGroupId != null)
-                    hashCode = hashCode * 59 + this.DiskGroupId.GetHashCode();
+                    foreach (var diskGroup in this.DiskGroupId)
+                        hashCode = hashCode * 59 + (diskGroup == null ? 0 : diskGroup.GetHashCode());
                 hashCode = hashCode * 59 + this.ExternalCapacityGb.GetHashCode();
                 if (this.SrpCapacity != null)
                     hashCode = hashCode * 59 + this.SrpCapacity.GetHashCode();
