@@ -407,10 +407,10 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 hashCode = hashCode * 59 + this.TimestampUtc.GetHashCode();
                 if (this.State != null)
-                    hashCode = hashCode * 59 + this.State.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.State);
                 hashCode = hashCode * 59 + this.NumSourceVolumes.GetHashCode();
                 if (this.SourceVolume != null)
-                    hashCode = hashCode * 59 + this.SourceVolume.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.SourceVolume);
                 hashCode = hashCode * 59 + this.NumStorageGroupVolumes.GetHashCode();
                 hashCode = hashCode * 59 + this.Tracks.GetHashCode();
                 hashCode = hashCode * 59 + this.NonSharedTracks.GetHashCode();
@@ -422,10 +422,26 @@ namespace Torritix.ZalvoRa.Client.Model
                 hashCode = hashCode * 59 + this.Linked.GetHashCode();
                 hashCode = hashCode * 59 + this.Restored.GetHashCode();
                 if (this.LinkedStorageGroupNames != null)
-                    hashCode = hashCode * 59 + this.LinkedStorageGroupNames.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.LinkedStorageGroupNames);
                 if (this.LinkedStorageGroup != null)
-                    hashCode = hashCode * 59 + this.LinkedStorageGroup.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.LinkedStorageGroup);
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Computes a hash code from the elements of a list, in order
+        /// </summary>
+        /// <param name="list">List to hash</param>
+        /// <returns>Hash code</returns>
+        private static int ListHashCode<T>(IEnumerable<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (var item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
