@@ -283,7 +283,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 hashCode = hashCode * 59 + this.Ttl.GetHashCode();
                 hashCode = hashCode * 59 + this.Expired.GetHashCode();
                 if (this.LinkedDevices != null)
-                    hashCode = hashCode * 59 + this.LinkedDevices.GetHashCode();
+                    foreach (var linkedDevice in this.LinkedDevices)
+                        hashCode = hashCode * 59 + (linkedDevice == null ? 0 : linkedDevice.GetHashCode());
                 return hashCode;
             }
         }
