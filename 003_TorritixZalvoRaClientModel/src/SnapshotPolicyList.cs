@@ -100,7 +100,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 // A null list leaves the hash at the seed, 41.
                 int hashCode = 41;
                 if (this.Name != null)
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    foreach (var item in this.Name)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
