@@ -392,19 +392,19 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.StorageGroupName.GetHashCode();
                 hashCode = hashCode * 59 + this.RdfGroupNumber.GetHashCode();
                 if (this.VolumeRdfTypes != null)
-                    hashCode = hashCode * 59 + this.VolumeRdfTypes.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.VolumeRdfTypes);
                 if (this.States != null)
-                    hashCode = hashCode * 59 + this.States.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.States);
                 if (this.Modes != null)
-                    hashCode = hashCode * 59 + this.Modes.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Modes);
                 if (this.Hop2Rdfgs != null)
-                    hashCode = hashCode * 59 + this.Hop2Rdfgs.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Hop2Rdfgs);
                 if (this.Hop2States != null)
-                    hashCode = hashCode * 59 + this.Hop2States.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Hop2States);
                 if (this.Hop2Modes != null)
-                    hashCode = hashCode * 59 + this.Hop2Modes.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Hop2Modes);
                 if (this.LargerRdfSides != null)
-                    hashCode = hashCode * 59 + this.LargerRdfSides.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.LargerRdfSides);
                     // long.GetHashCode folds the high 32 bits into the low 32 with XOR. A count of
                     // 0 contributes 0, and a count of 4294967296 contributes 1.
                     hashCode = hashCode * 59 + this.TotalTracks.GetHashCode();
@@ -417,6 +417,17 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.TgtR1InvalidTracksHop2.GetHashCode();
                     hashCode = hashCode * 59 + this.TgtR2InvalidTracksHop2.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (var x in list)
+                    h = h * 31 + (x == null ? 0 : x.GetHashCode());
+                return h;
             }
         }
 
