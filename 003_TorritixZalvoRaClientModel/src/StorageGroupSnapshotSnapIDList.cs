@@ -96,7 +96,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 // without ids hashes alike.
                 int hashCode = 41;
                 if (this.Snapids != null)
-                    hashCode = hashCode * 59 + this.Snapids.GetHashCode();
+                    foreach (var id in this.Snapids)
+                        hashCode = hashCode * 59 + (id == null ? 0 : id.GetHashCode());
                 return hashCode;
             }
         }
