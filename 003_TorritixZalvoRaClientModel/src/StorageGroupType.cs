@@ -493,11 +493,11 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                     hashCode = hashCode * 59 + this.Unprotected.GetHashCode();
                 if (this.ChildStorageGroup != null)
-                    hashCode = hashCode * 59 + this.ChildStorageGroup.GetHashCode();
+                    hashCode = hashCode * 59 + this.ChildStorageGroup.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.ParentStorageGroup != null)
-                    hashCode = hashCode * 59 + this.ParentStorageGroup.GetHashCode();
+                    hashCode = hashCode * 59 + this.ParentStorageGroup.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.Maskingview != null)
-                    hashCode = hashCode * 59 + this.Maskingview.GetHashCode();
+                    hashCode = hashCode * 59 + this.Maskingview.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 // Uses HostIOLimitType's own GetHashCode, so this code follows whatever that type
                 // mixes in.
                 if (this.HostIOLimit != null)
