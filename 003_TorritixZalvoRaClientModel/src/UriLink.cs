@@ -111,7 +111,8 @@ namespace Torritix.ZalvoRa.Client.Model
                 // gives 41 * 59 + 0 = 2419.
                 hashCode = hashCode * 59 + this.Key.GetHashCode();
                 if (this.Uri != null)
-                    hashCode = hashCode * 59 + this.Uri.GetHashCode();
+                    foreach (var item in this.Uri)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
