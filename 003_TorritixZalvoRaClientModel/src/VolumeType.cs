@@ -542,11 +542,11 @@ namespace Torritix.ZalvoRa.Client.Model
                 
                     hashCode = hashCode * 59 + this.NumOfFrontEndPaths.GetHashCode();
                 if (this.StorageGroupId != null)
-                    hashCode = hashCode * 59 + this.StorageGroupId.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.StorageGroupId);
                 if (this.SymmetrixPortKey != null)
-                    hashCode = hashCode * 59 + this.SymmetrixPortKey.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.SymmetrixPortKey);
                 if (this.RdfGroupId != null)
-                    hashCode = hashCode * 59 + this.RdfGroupId.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.RdfGroupId);
                 
                     hashCode = hashCode * 59 + this.SnapvxSource.GetHashCode();
                 
@@ -565,6 +565,17 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.MobilityIdEnabled.GetHashCode();
                 
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 41;
+                foreach (T item in list)
+                    h = h * 59 + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
 
