@@ -26,6 +26,7 @@ namespace Torritix.PowerStore.Veeam.Model
 
         private readonly ConcurrentDictionary<SnapshotCreationSessionId, List<Volume>> snapshotCache = new ConcurrentDictionary<SnapshotCreationSessionId, List<Volume>>();
         private readonly VolumeService vs = new VolumeService();
+        private readonly object cacheLock = new object();
 
         private static readonly Lazy<SnapshotsManagement> instance = new Lazy<SnapshotsManagement>(() => new SnapshotsManagement());
         public static SnapshotsManagement Instance => instance.Value;
@@ -67,7 +68,7 @@ namespace Torritix.PowerStore.Veeam.Model
 
                 // Only stored after the array call succeeds, so a failed creation leaves no cache
                 // entry to be reused.
-                AddSnapshotListByCreateSessionId(snapshotCreationSessionId, snapList, snapshot);
+                AddSnapshotListByCreateSessionId(snapshotCreationSessionId, snapshot);
                 return snapshot;
             }
             catch (Exception ex)
@@ -97,7 +98,7 @@ namespace Torritix.PowerStore.Veeam.Model
 
                 log.Info($"Created clone {clone}");
 
-                AddSnapshotListByCreateSessionId(snapshotCreationSessionId, snapList, clone);
+                AddSnapshotListByCreateSessionId(snapshotCreationSessionId, clone);
                 return clone;
             }
             catch (Exception ex)
@@ -167,12 +168,15 @@ namespace Torritix.PowerStore.Veeam.Model
         {
             log.Debug($"Remove snapshot {snapshotId} from cache object.");
 
-            foreach (SnapshotCreationSessionId session in snapshotCache.Keys)
+            lock (cacheLock)
             {
-                List<Volume> snapList = snapshotCache[session];
-                // Replaces each list with a filtered copy rather than editing in place, so a list
-                // a caller is iterating is not changed under it.
-                snapshotCache[session] = new List<Volume>(snapList.FindAll(f => f.Id != snapshotId));
+                foreach (SnapshotCreationSessionId session in snapshotCache.Keys)
+                {
+                    List<Volume> snapList = snapshotCache[session];
+                    // Replaces each list with a filtered copy rather than editing in place, so a list
+                    // a caller is iterating is not changed under it.
+                    snapshotCache[session] = new List<Volume>(snapList.FindAll(f => f.Id != snapshotId));
+                }
             }
         }
         
@@ -186,14 +190,17 @@ namespace Torritix.PowerStore.Veeam.Model
             return snapList;
         }
 
-        private void AddSnapshotListByCreateSessionId(SnapshotCreationSessionId snapshotCreationSessionId, List<Volume> snapshotList, Volume snapshot)
+        private void AddSnapshotListByCreateSessionId(SnapshotCreationSessionId snapshotCreationSessionId, Volume snapshot)
         {
             log.Debug($"Add snapshot {snapshot.Id} along with the session {snapshotCreationSessionId}.");
 
-            snapshotList.Add(snapshot);
-            // Writes the list back so a session first seen in GetSnapshotByCreatSessionId gets
-            // stored; the list is mutated without locking.
-            snapshotCache[snapshotCreationSessionId] = snapshotList;
+            // Stores a new list holding the current entries plus the snapshot, so a session first
+            // seen in GetSnapshotByCreatSessionId gets stored; stored lists are never edited in place.
+            lock (cacheLock)
+            {
+                List<Volume> current = GetSnapshotByCreatSessionId(snapshotCreationSessionId);
+                snapshotCache[snapshotCreationSessionId] = new List<Volume>(current) { snapshot };
+            }
         }
     }
 }
