@@ -49,8 +49,8 @@ namespace Torritix.PowerStore.Veeam.Plugin
                 "2.0");
             log.Info($"Connected to target cluster: {targetCluster}.");
 
-            // The shared singleton is repointed at this client's source cluster and logger, so a
-            // later client in the same process replaces both for every user of the cache.
+            // The shared singleton is repointed at this client's source cluster and logger here and
+            // again, under a lock, before each use by this client.
             snapshotsManagement = SnapshotsManagement.Instance;
             snapshotsManagement.log = log;
             snapshotsManagement.cluster = sourceCluster;
@@ -97,7 +97,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
                                 log.Debug($"Verify backup snapshot {snap.Name} of primary volume {local} in source cluster {sourceCluster.Name}, remove it.");
                                 // Goes through the cache manager so the entry is also dropped from
                                 // the cache; a snapshot already gone is logged and skipped.
-                                snapshotsManagement.RemoveSnapshot(snap.Id);
+                                UseSourceCluster(() => snapshotsManagement.RemoveSnapshot(snap.Id));
                             }
                         }
                     }
@@ -259,7 +259,8 @@ namespace Torritix.PowerStore.Veeam.Plugin
                     {
                         // The cache makes this idempotent per creation session and volume, so a
                         // retry returns the existing snapshot instead of creating another.
-                        Volume snap = snapshotsManagement.CreateSnapshot(replicationContext.SnapshotCreationSessionId, local, commonSuffix, description, null);
+                        Volume snap = null;
+                        UseSourceCluster(() => snap = snapshotsManagement.CreateSnapshot(replicationContext.SnapshotCreationSessionId, local, commonSuffix, description, null));
                         log.Debug($"Initialize replication session and create source snapshot '{snap}'.");
                     }                    
                 }
@@ -392,7 +393,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
                         if (snap.Name.StartsWith(commonSuffix) && snap.Description.StartsWith("Veeam backup snapshot in replication"))
                         {
                             log.Debug($"Remove snapshot in source system, Id is '{snap.Id}'.");
-                            snapshotsManagement.RemoveSnapshot(snap.Id);
+                            UseSourceCluster(() => snapshotsManagement.RemoveSnapshot(snap.Id));
                         }
                     }
 
@@ -416,6 +417,16 @@ namespace Torritix.PowerStore.Veeam.Plugin
             }
 
             return true;
+        }
+
+        private void UseSourceCluster(Action action)
+        {
+            lock (snapshotsManagement)
+            {
+                snapshotsManagement.log = log;
+                snapshotsManagement.cluster = sourceCluster;
+                action();
+            }
         }
 
         private bool IsValid(ReplicationSessionId replicationSessionId)
