@@ -17,8 +17,8 @@ namespace Torritix.PowerStore.Veeam.Model
     public sealed class SnapshotsManagement : IDisposable
     {
         /// <summary>
-        /// Set by each replication client; every array call made through this instance uses
-        /// whichever cluster was assigned last.
+        /// Set by each client, under a lock on this instance, before each of its calls that
+        /// reaches the array.
         /// </summary>
         public Cluster cluster { get; set; }
 

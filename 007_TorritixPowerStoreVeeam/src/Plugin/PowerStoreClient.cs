@@ -70,11 +70,21 @@ namespace Torritix.PowerStore.Veeam.Plugin
                 300, 30, "Veeam Backup Plugin For PowerStore", "2.0");
             log.Debug(string.Format("Connected to cluster: {0}", cluster));
 
-            // SnapshotsManagement is a shared instance, so setting its log and cluster here
-            // replaces them for every other user of that instance.
+            // SnapshotsManagement is a shared instance; its log and cluster are set again, under a
+            // lock, before each call of this client that reaches the array.
             snapshotsManagement = SnapshotsManagement.Instance;
             snapshotsManagement.log = log;
             snapshotsManagement.cluster = cluster;
+        }
+
+        private void UseCluster(Action action)
+        {
+            lock (snapshotsManagement)
+            {
+                snapshotsManagement.log = log;
+                snapshotsManagement.cluster = cluster;
+                action();
+            }
         }
 
         public void Dispose()
@@ -438,7 +448,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
 
             try
             {
-                snapshotMeta = snapshotsManagement.CreateSnapshot(snapshotCreationSessionId, volumeIdString, snapshotName, description, expiration);
+                UseCluster(() => snapshotMeta = snapshotsManagement.CreateSnapshot(snapshotCreationSessionId, volumeIdString, snapshotName, description, expiration));
                 log.Info("Creating snapshot of '" + volumeIdString + "' with name '" + snapshotName +
                          "' and description '" + description + "'");
             }
@@ -468,7 +478,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
             var cloneName = CommonUtils.BuildCloneName("VeeamAUX-", snapshotMeta.Id);
             try
             {
-                cloneVolume = snapshotsManagement.CreateClone(snapshotCreationSessionId, snapshotMeta.Id, cloneName, description, 0);
+                UseCluster(() => cloneVolume = snapshotsManagement.CreateClone(snapshotCreationSessionId, snapshotMeta.Id, cloneName, description, 0));
                 log.Info("Generated clone name for snapshot Id '" + snapshotMeta.Id + "' is '" + cloneName + "'");
             }
             catch (Exception e)
@@ -502,7 +512,8 @@ namespace Torritix.PowerStore.Veeam.Plugin
 
             try
             {
-                var volumeSnapshot = snapshotsManagement.CreateSnapshot(snapshotCreationSessionId, volumeId.ToString(), snapshotName, snapshotDescription, null);
+                Management.Model.Volume volumeSnapshot = null;
+                UseCluster(() => volumeSnapshot = snapshotsManagement.CreateSnapshot(snapshotCreationSessionId, volumeId.ToString(), snapshotName, snapshotDescription, null));
                 var snapshotId = new SnapshotId(volumeSnapshot.Id);
                 var creationTimestamp =
                     DateTimeOffset.Parse(volumeSnapshot.CreationTimestamp).ToUniversalTime();
@@ -615,7 +626,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
 
             try
             {
-                snapshotsManagement.RemoveSnapshot(snapshotId.ToString());
+                UseCluster(() => snapshotsManagement.RemoveSnapshot(snapshotId.ToString()));
             }
             catch (Exception e)
             {
@@ -1131,7 +1142,9 @@ namespace Torritix.PowerStore.Veeam.Plugin
                     sessionId = new SnapshotCreationSessionId(
                         $"NonSession_{DateTimeOffset.Now.ToUniversalTime().ToUnixTimeMilliseconds()}");
                 }
-                return snapshotsManagement.CreateClone(sessionId, snapshotIdString, cloneName, cloneDescription, lunId);
+                Management.Model.Volume clone = null;
+                UseCluster(() => clone = snapshotsManagement.CreateClone(sessionId, snapshotIdString, cloneName, cloneDescription, lunId));
+                return clone;
             }
             catch (ApiException ex)
             {
@@ -1322,7 +1335,7 @@ namespace Torritix.PowerStore.Veeam.Plugin
                     try
                     {
                         log.Info("Removing link target '" + volume.Name + "' Id: '" + volume.Id + "'");
-                        snapshotsManagement.RemoveSnapshot(volume.Id, false);
+                        UseCluster(() => snapshotsManagement.RemoveSnapshot(volume.Id, false));
                         RemoveVolume(volume.Id);
                     }
                     catch (Exception ex)
