@@ -43,7 +43,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="sessionTypeL10n">Localized session_type..</param>
         /// <param name="entity">Entity.</param>
         /// <param name="entityL10n">Localized entity.</param>
-        public CopyMetricsByVg(string timestamp = null, int repeatCount = 0, CopySessionTypeEnum? sessionType = null, string vgId = null, long dataTransferred = 0L, long dataRemaining = 0L, long transferTime = 0L, float transferRate = 0f, long readTime = 0L, long writeTime = 0L, string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null)
+        public CopyMetricsByVg(string timestamp = null, int repeatCount = 0, CopySessionTypeEnum? sessionType = null, string vgId = null, long dataTransferred = 0L, long dataRemaining = 0L, long transferTime = 0L, float transferRate = 0f, long readTime = 0L, long writeTime = 0L, string sessionTypeL10n = null, MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = null) : base(entity, entityL10n)
         {
             // Arguments are stored as given. Range rules run only in IValidatableObject.Validate,
             // so out-of-range values are held until then.

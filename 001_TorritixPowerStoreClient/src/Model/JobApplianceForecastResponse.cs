@@ -28,7 +28,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="lowValue">The mean_value is the average utilization for the time slot defined by timestamp. Note that time slots can potentially have overlap and thus there might be a discrepancy between sum of those mean_values and the instance’s current capacity usage..</param>
         /// <param name="meanValue">The mean_value is the average utilization for the time slot defined by timestamp. Note that time slots can potentially have overlap and thus there might be a discrepancy between sum of those mean_values and the instance’s current capacity usage. (required).</param>
         /// <param name="highValue">The high_value is the high estimate of anticipated utilization for the time slot defined by timestamp. High value takes into account periods of total data reduction lower than the average for the cluster  as referenced in mean_value..</param>
-        public JobApplianceForecastResponse(string timestamp = default(string), long lowValue = default(long), long meanValue = default(long), long highValue = default(long), string responseType = default(string))
+        public JobApplianceForecastResponse(string timestamp = default(string), long lowValue = default(long), long meanValue = default(long), long highValue = default(long), string responseType = default(string)) : base(responseType)
         { 
             // Omitted arguments leave Timestamp null and the three values at 0, which cannot be
             // told apart from a supplied zero.

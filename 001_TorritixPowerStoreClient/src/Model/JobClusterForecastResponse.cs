@@ -28,7 +28,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="lowValue">The low_value is the lowest level of total data reduction estimated for the time slot defined by timestamp..</param>
         /// <param name="meanValue">The values defined by mean_value field are recommended by VMware to be used as the basis of basic capacity forecasting plans. mean_value is the average utilization for the time slot defined by timestamp (required).</param>
         /// <param name="highValue">The high_value is the high estimate of anticipated utilization for the time slot defined by timestamp. High value takes into account periods of total data reduction lower than the average for the cluster  as referenced in mean_value..</param>
-        public JobClusterForecastResponse(string timestamp = default(string), long lowValue = default(long), long meanValue = default(long), long highValue = default(long), string responseType = default(string))
+        public JobClusterForecastResponse(string timestamp = default(string), long lowValue = default(long), long meanValue = default(long), long highValue = default(long), string responseType = default(string)) : base(responseType)
         { 
             // Omitted arguments leave Timestamp null and the three values at 0, the same as an
             // explicit zero.

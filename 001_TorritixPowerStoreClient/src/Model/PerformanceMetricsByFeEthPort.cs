@@ -41,7 +41,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="repeatCount">Number of times the performance metrics with the same timestamp value are repeated in the response. If you select entity=instance or entity=cluster, the performance metrics are not repeated. (required).</param>
         /// <param name="entity">Resource type to which the returned metrics apply. (default to MetricsEntityEnum.Instance).</param>
         /// <param name="entityL10n">Translation of the metrics resource type ID to the display language. (default to null).</param>
-        public PerformanceMetricsByFeEthPort(string fePortId = null, string nodeId = null, string applianceId = null, string timestamp = null, float bytesRxPs = default, float bytesTxPs = default, float pktRxPs = default, float pktTxPs = default, float pktRxNoBufferErrorPs = default, float pktRxCrcErrorPs = default, float pktTxErrorPs = default, int repeatCount = default, MetricsEntityEnum entity = MetricsEntityEnum.Instance, string entityL10n = null) : base()
+        public PerformanceMetricsByFeEthPort(string fePortId = null, string nodeId = null, string applianceId = null, string timestamp = null, float bytesRxPs = default, float bytesTxPs = default, float pktRxPs = default, float pktTxPs = default, float pktRxNoBufferErrorPs = default, float pktRxCrcErrorPs = default, float pktTxErrorPs = default, int repeatCount = default, MetricsEntityEnum entity = MetricsEntityEnum.Instance, string entityL10n = null) : base(entity, entityL10n)
         {
             // Values are stored exactly as passed, with no null or range checks. Identifiers
             // documented as required may still be null here, and any omitted rate is 0.

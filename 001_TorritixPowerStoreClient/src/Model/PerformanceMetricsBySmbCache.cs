@@ -38,7 +38,7 @@ namespace Torritix.PowerStore.Client.Model
         /// <param name="maxUsedThreads">maxUsedThreads (required).</param>
         /// <param name="entity">Type of entities the data relates to (required).</param>
         /// <param name="entityL10n">Localization of entity (required).</param>
-        public PerformanceMetricsBySmbCache(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float hashMaxSize = default(float), float hashMinSize = default(float), float hashAvgSize = default(float), float hashMaxLatency = default(float), float hashMinLatency = default(float), float hashAvgLatency = default(float), float totalTasks = default(float), float totalRejectedTasks = default(float), float maxUsedThreads = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) 
+        public PerformanceMetricsBySmbCache(string nodeId = default(string), string timestamp = default(string), int repeatCount = default(int), float hashMaxSize = default(float), float hashMinSize = default(float), float hashAvgSize = default(float), float hashMaxLatency = default(float), float hashMinLatency = default(float), float hashAvgLatency = default(float), float totalTasks = default(float), float totalRejectedTasks = default(float), float maxUsedThreads = default(float), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n) 
         {
             // Every argument has a default, so a call with no arguments leaves both strings null
             // and every number at zero. Because each member is marked EmitDefaultValue=false,

@@ -36,7 +36,7 @@ namespace Torritix.PowerStore.Client.Model {
                 /// <param name="repeatCount">A positive integer that represents the number occurrences for the data point.</param>
                 /// <param name="entity">Entity type.</param>
                 /// <param name="entityL10n">Localized description of the type of entity..</param>
-        public SpaceMetricsByStorageContainer(string storageContainerId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string))
+        public SpaceMetricsByStorageContainer(string storageContainerId = default(string), string timestamp = default(string), long logicalProvisioned = default(long), long logicalUsed = default(long), float snapshotSavings = default(float), int repeatCount = default(int), MetricsEntityEnum entity = default(MetricsEntityEnum), string entityL10n = default(string)) : base(entity, entityL10n)
         {
             // Omitted arguments leave null or 0. Setters do not check ranges, so those rules apply
             // only in Validate.
