@@ -320,10 +320,10 @@ namespace Torritix.PowerStore.Client.Model
             }
 
             // RepeatCount (int) minimum
-            if(this.RepeatCount < (int)0)
+            if(this.RepeatCount < (int)1)
             {
-                // Only negative values fail this check. Zero passes.
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for RepeatCount, must be a value greater than or equal to 0.", new [] { "RepeatCount" });
+                // Zero and negative values fail this check.
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for RepeatCount, must be a value greater than or equal to 1.", new [] { "RepeatCount" });
             }
 
             // An empty sequence means no check failed.
