@@ -105,7 +105,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.StorageGroupNames != null)
-                    hashCode = hashCode * 59 + this.StorageGroupNames.GetHashCode();
+                    hashCode = hashCode * 59 + this.StorageGroupNames.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.EnableComplianceAlerts.GetHashCode();
                 return hashCode;
             }

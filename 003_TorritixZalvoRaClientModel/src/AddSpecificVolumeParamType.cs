@@ -106,7 +106,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.VolumeIds != null)
-                    hashCode = hashCode * 59 + this.VolumeIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.RemoteSymmSGInfoParam != null)
                     hashCode = hashCode * 59 + this.RemoteSymmSGInfoParam.GetHashCode();
                 return hashCode;

@@ -146,7 +146,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.VolumeAttributes != null)
-                    hashCode = hashCode * 59 + this.VolumeAttributes.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeAttributes.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.EnableMobilityId.GetHashCode();
                 hashCode = hashCode * 59 + this.CreateNewVolumes.GetHashCode();
                 if (this.Emulation != null)

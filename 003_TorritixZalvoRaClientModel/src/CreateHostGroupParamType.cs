@@ -140,7 +140,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.HostGroupId != null)
                     hashCode = hashCode * 59 + this.HostGroupId.GetHashCode();
                 if (this.HostId != null)
-                    hashCode = hashCode * 59 + this.HostId.GetHashCode();
+                    hashCode = hashCode * 59 + this.HostId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.HostFlags != null)
                     hashCode = hashCode * 59 + this.HostFlags.GetHashCode();
                 return hashCode;

@@ -136,7 +136,7 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 
                 if (this.InitiatorId != null)
-                    hashCode = hashCode * 59 + this.InitiatorId.GetHashCode();
+                    hashCode = hashCode * 59 + this.InitiatorId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 
                 if (this.HostFlags != null)
                     hashCode = hashCode * 59 + this.HostFlags.GetHashCode();

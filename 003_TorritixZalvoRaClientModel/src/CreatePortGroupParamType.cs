@@ -134,7 +134,7 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.PortGroupId.GetHashCode();
                 
                 if (this.SymmetrixPortKey != null)
-                    hashCode = hashCode * 59 + this.SymmetrixPortKey.GetHashCode();
+                    hashCode = hashCode * 59 + this.SymmetrixPortKey.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 
                 return hashCode;
             }

@@ -170,7 +170,7 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.SrpId.GetHashCode();
                 
                 if (this.SloBasedStorageGroupParam != null)
-                    hashCode = hashCode * 59 + this.SloBasedStorageGroupParam.GetHashCode();
+                    hashCode = hashCode * 59 + this.SloBasedStorageGroupParam.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 
                     hashCode = hashCode * 59 + this.Emulation.GetHashCode();
                 return hashCode;

@@ -200,7 +200,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 // wraps the result to -1469941007.
                 int hashCode = 41;
                 if (this.DeviceNameListSource != null)
-                    hashCode = hashCode * 59 + this.DeviceNameListSource.GetHashCode();
+                    hashCode = hashCode * 59 + this.DeviceNameListSource.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 
                     hashCode = hashCode * 59 + this.BothSides.GetHashCode();
                 

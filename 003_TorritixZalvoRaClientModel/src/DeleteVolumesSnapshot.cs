@@ -174,7 +174,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 // A null list skips this step, so the running value stays at 41 before the flags
                 // are mixed in.
                 if (this.DeviceNameListSource != null)
-                    hashCode = hashCode * 59 + this.DeviceNameListSource.GetHashCode();
+                    hashCode = hashCode * 59 + this.DeviceNameListSource.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 // A bool hashes to 1 for true and 0 for false.
                 hashCode = hashCode * 59 + this.Symforce.GetHashCode();
                 hashCode = hashCode * 59 + this.Star.GetHashCode();

@@ -98,7 +98,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.MaskingViewConnection != null)
-                    hashCode = hashCode * 59 + this.MaskingViewConnection.GetHashCode();
+                    hashCode = hashCode * 59 + this.MaskingViewConnection.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -254,9 +254,9 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Host != null)
-                    hashCode = hashCode * 59 + this.Host.GetHashCode();
+                    hashCode = hashCode * 59 + this.Host.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Maskingview != null)
-                    hashCode = hashCode * 59 + this.Maskingview.GetHashCode();
+                    hashCode = hashCode * 59 + this.Maskingview.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

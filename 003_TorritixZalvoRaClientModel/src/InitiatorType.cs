@@ -398,7 +398,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.InitiatorId != null)
                     hashCode = hashCode * 59 + this.InitiatorId.GetHashCode();
                 if (this.SymmetrixPortKey != null)
-                    hashCode = hashCode * 59 + this.SymmetrixPortKey.GetHashCode();
+                    hashCode = hashCode * 59 + this.SymmetrixPortKey.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Alias != null)
                     hashCode = hashCode * 59 + this.Alias.GetHashCode();
                 if (this.Type != null)
@@ -427,12 +427,12 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.Host.GetHashCode();
                 hashCode = hashCode * 59 + this.NumOfHostGroups.GetHashCode();
                 if (this.HostGroup != null)
-                    hashCode = hashCode * 59 + this.HostGroup.GetHashCode();
+                    hashCode = hashCode * 59 + this.HostGroup.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.NumOfMaskingViews.GetHashCode();
                 if (this.Maskingview != null)
-                    hashCode = hashCode * 59 + this.Maskingview.GetHashCode();
+                    hashCode = hashCode * 59 + this.Maskingview.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Powerpathhosts != null)
-                    hashCode = hashCode * 59 + this.Powerpathhosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.Powerpathhosts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.NumOfPowerpathHosts.GetHashCode();
                 return hashCode;
             }

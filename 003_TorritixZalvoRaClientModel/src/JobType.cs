@@ -290,13 +290,13 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.CompletedDate.GetHashCode();
                 hashCode = hashCode * 59 + this.CompletedDateMilliseconds.GetHashCode();
                 if (this.Task != null)
-                    hashCode = hashCode * 59 + this.Task.GetHashCode();
+                    hashCode = hashCode * 59 + this.Task.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ResourceLink != null)
                     hashCode = hashCode * 59 + this.ResourceLink.GetHashCode();
                 if (this.Result != null)
                     hashCode = hashCode * 59 + this.Result.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    hashCode = hashCode * 59 + this.Links.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

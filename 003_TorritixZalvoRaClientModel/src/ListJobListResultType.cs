@@ -92,7 +92,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.JobId != null)
-                    hashCode = hashCode * 59 + this.JobId.GetHashCode();
+                    hashCode = hashCode * 59 + this.JobId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

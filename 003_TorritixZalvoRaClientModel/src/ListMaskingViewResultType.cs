@@ -92,7 +92,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.MaskingViewId != null)
-                    hashCode = hashCode * 59 + this.MaskingViewId.GetHashCode();
+                    hashCode = hashCode * 59 + this.MaskingViewId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -92,7 +92,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.SrpId != null)
-                    hashCode = hashCode * 59 + this.SrpId.GetHashCode();
+                    hashCode = hashCode * 59 + this.SrpId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

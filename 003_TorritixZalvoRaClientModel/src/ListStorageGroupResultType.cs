@@ -92,7 +92,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.StorageGroupId != null)
-                    hashCode = hashCode * 59 + this.StorageGroupId.GetHashCode();
+                    hashCode = hashCode * 59 + this.StorageGroupId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

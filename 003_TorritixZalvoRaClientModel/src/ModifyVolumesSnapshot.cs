@@ -297,9 +297,9 @@ namespace Torritix.ZalvoRa.Client.Model
                 // their steps are skipped entirely.
                 int hashCode = 41;
                 if (this.DeviceNameListSource != null)
-                    hashCode = hashCode * 59 + this.DeviceNameListSource.GetHashCode();
+                    hashCode = hashCode * 59 + this.DeviceNameListSource.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.DeviceNameListTarget != null)
-                    hashCode = hashCode * 59 + this.DeviceNameListTarget.GetHashCode();
+                    hashCode = hashCode * 59 + this.DeviceNameListTarget.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 // A bool hashes to 1 for true and 0 for false. For example, with both lists null
                 // and Force true, the running value is 41*59+1 = 2420 before Star is mixed in.
                 hashCode = hashCode * 59 + this.Force.GetHashCode();

@@ -151,11 +151,11 @@ namespace Torritix.ZalvoRa.Client.Model
             if (this.RemoteSymmetrix1Id != null)
                 hashCode = (hashCode * 59) + this.RemoteSymmetrix1Id.GetHashCode();
             if (this.RemoteSymmetrix1Sgs != null)
-                hashCode = (hashCode * 59) + this.RemoteSymmetrix1Sgs.GetHashCode();
+                hashCode = (hashCode * 59) + this.RemoteSymmetrix1Sgs.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.RemoteSymmetrix2Id != null)
                 hashCode = (hashCode * 59) + this.RemoteSymmetrix2Id.GetHashCode();
             if (this.RemoteSymmetrix2Sgs != null)
-                hashCode = (hashCode * 59) + this.RemoteSymmetrix2Sgs.GetHashCode();
+                hashCode = (hashCode * 59) + this.RemoteSymmetrix2Sgs.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             hashCode = (hashCode * 59) + this.Force.GetHashCode();
             return hashCode;
         }

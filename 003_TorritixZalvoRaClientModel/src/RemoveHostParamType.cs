@@ -94,7 +94,7 @@ namespace Torritix.ZalvoRa.Client.Model
             // With Host null the result stays at the seed 41.
             int hashCode = 41;
             if (this.Host != null)
-                hashCode = (hashCode * 59) + this.Host.GetHashCode();
+                hashCode = (hashCode * 59) + this.Host.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             return hashCode;
         }
 

@@ -94,7 +94,7 @@ namespace Torritix.ZalvoRa.Client.Model
             // With Initiator null the result stays at the seed 41.
             int hashCode = 41;
             if (this.Initiator != null)
-                hashCode = (hashCode * 59) + this.Initiator.GetHashCode();
+                hashCode = (hashCode * 59) + this.Initiator.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             return hashCode;
         }
 

@@ -94,7 +94,7 @@ namespace Torritix.ZalvoRa.Client.Model
             // With Port null the result stays at the seed 41.
             int hashCode = 41;
             if (this.Port != null)
-                hashCode = (hashCode * 59) + this.Port.GetHashCode();
+                hashCode = (hashCode * 59) + this.Port.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             return hashCode;
         }
 

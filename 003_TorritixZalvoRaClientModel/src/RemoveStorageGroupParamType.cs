@@ -105,7 +105,7 @@ namespace Torritix.ZalvoRa.Client.Model
         {
             int hashCode = 41;
             if (this.StorageGroupId != null)
-                hashCode = (hashCode * 59) + this.StorageGroupId.GetHashCode();
+                hashCode = (hashCode * 59) + this.StorageGroupId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             // bool.GetHashCode gives 1 for true and 0 for false. With StorageGroupId null and
             // Force true the hash is 41 * 59 + 1 = 2420.
             hashCode = (hashCode * 59) + this.Force.GetHashCode();

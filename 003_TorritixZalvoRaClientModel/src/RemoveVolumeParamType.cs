@@ -123,7 +123,7 @@ namespace Torritix.ZalvoRa.Client.Model
             int hashCode = 41;
             // Fields that are null are skipped, so an instance with both null hashes to 41.
             if (this.VolumeId != null)
-                hashCode = (hashCode * 59) + this.VolumeId.GetHashCode();
+                hashCode = (hashCode * 59) + this.VolumeId.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
             if (this.RemoteSymmSGInfoParam != null)
                 hashCode = (hashCode * 59) + this.RemoteSymmSGInfoParam.GetHashCode();
             return hashCode;

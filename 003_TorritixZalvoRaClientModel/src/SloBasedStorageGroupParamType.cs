@@ -247,7 +247,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.WorkloadSelection != null)
                     hashCode = hashCode * 59 + this.WorkloadSelection.GetHashCode();
                 if (this.VolumeAttributes != null)
-                    hashCode = hashCode * 59 + this.VolumeAttributes.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeAttributes.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 // Flags always take part: false adds 0 and true adds 1 after the multiply.
                 hashCode = hashCode * 59 + this.AllocateCapacityForEachVol.GetHashCode();
                 hashCode = hashCode * 59 + this.PersistPreallocatedCapacityThroughReclaimOrCopy.GetHashCode();

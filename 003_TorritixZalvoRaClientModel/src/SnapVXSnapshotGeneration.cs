@@ -328,10 +328,10 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.Timestamp != null)
                     hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 if (this.State != null)
-                    hashCode = hashCode * 59 + this.State.GetHashCode();
+                    hashCode = hashCode * 59 + this.State.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.NumSourceVolumes.GetHashCode();
                 if (this.SourceVolume != null)
-                    hashCode = hashCode * 59 + this.SourceVolume.GetHashCode();
+                    hashCode = hashCode * 59 + this.SourceVolume.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.NumStorageGroupVolumes.GetHashCode();
                 hashCode = hashCode * 59 + this.NumUniqueTracks.GetHashCode();
                 hashCode = hashCode * 59 + this.NumSharedTracks.GetHashCode();
@@ -345,9 +345,9 @@ namespace Torritix.ZalvoRa.Client.Model
                 hashCode = hashCode * 59 + this.IsLinked.GetHashCode();
                 hashCode = hashCode * 59 + this.IsRestored.GetHashCode();
                 if (this.LinkedStorageGroupNames != null)
-                    hashCode = hashCode * 59 + this.LinkedStorageGroupNames.GetHashCode();
+                    hashCode = hashCode * 59 + this.LinkedStorageGroupNames.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.LinkedStorageGroup != null)
-                    hashCode = hashCode * 59 + this.LinkedStorageGroup.GetHashCode();
+                    hashCode = hashCode * 59 + this.LinkedStorageGroup.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -92,7 +92,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.StorageGroupName != null)
-                    hashCode = hashCode * 59 + this.StorageGroupName.GetHashCode();
+                    hashCode = hashCode * 59 + this.StorageGroupName.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

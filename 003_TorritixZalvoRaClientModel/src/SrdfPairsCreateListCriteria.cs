@@ -120,7 +120,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 // 41.
                 int hashCode = 41;
                 if (this.LocalDeviceList != null)
-                    hashCode = hashCode * 59 + this.LocalDeviceList.GetHashCode();
+                    hashCode = hashCode * 59 + this.LocalDeviceList.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.RemoteThinPoolName != null)
                     hashCode = hashCode * 59 + this.RemoteThinPoolName.GetHashCode();
                 return hashCode;

@@ -103,7 +103,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 // With a null list the hash stays at the seed value 41.
                 int hashCode = 41;
                 if (this.Name != null)
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    hashCode = hashCode * 59 + this.Name.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -100,7 +100,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 // the list's own hash.
                 int hashCode = 41;
                 if (this.Rdfgs != null)
-                    hashCode = hashCode * 59 + this.Rdfgs.GetHashCode();
+                    hashCode = hashCode * 59 + this.Rdfgs.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 return hashCode;
             }
         }

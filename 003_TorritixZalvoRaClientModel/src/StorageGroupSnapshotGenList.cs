@@ -98,7 +98,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 // the list's hash, which is 2419 + h.
                 int hashCode = 41;
                 if (this.Generations != null)
-                    hashCode = hashCode * 59 + this.Generations.GetHashCode();
+                    hashCode = hashCode * 59 + this.Generations.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 return hashCode;
             }
         }

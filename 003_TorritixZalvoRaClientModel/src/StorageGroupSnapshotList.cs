@@ -112,9 +112,9 @@ namespace Torritix.ZalvoRa.Client.Model
                 // both lists null the result is 41.
                 int hashCode = 41;
                 if (this.Name != null)
-                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    hashCode = hashCode * 59 + this.Name.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.SlSnapshotName != null)
-                    hashCode = hashCode * 59 + this.SlSnapshotName.GetHashCode();
+                    hashCode = hashCode * 59 + this.SlSnapshotName.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

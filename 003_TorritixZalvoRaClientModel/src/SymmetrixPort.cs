@@ -256,7 +256,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.WwnNode != null)
                     hashCode = hashCode * 59 + this.WwnNode.GetHashCode();
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + this.IpAddresses.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.PortStatus != null)
                     hashCode = hashCode * 59 + this.PortStatus.GetHashCode();
                 if (this.DirectorStatus != null)
@@ -267,9 +267,9 @@ namespace Torritix.ZalvoRa.Client.Model
                     hashCode = hashCode * 59 + this.Aclx.GetHashCode();
                     hashCode = hashCode * 59 + this.IscsiTarget.GetHashCode();
                 if (this.Portgroup != null)
-                    hashCode = hashCode * 59 + this.Portgroup.GetHashCode();
+                    hashCode = hashCode * 59 + this.Portgroup.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Maskingview != null)
-                    hashCode = hashCode * 59 + this.Maskingview.GetHashCode();
+                    hashCode = hashCode * 59 + this.Maskingview.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

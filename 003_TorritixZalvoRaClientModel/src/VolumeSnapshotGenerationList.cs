@@ -92,7 +92,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.Generation != null)
-                    hashCode = hashCode * 59 + this.Generation.GetHashCode();
+                    hashCode = hashCode * 59 + this.Generation.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

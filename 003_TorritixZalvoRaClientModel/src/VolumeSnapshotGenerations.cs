@@ -109,7 +109,7 @@ namespace Torritix.ZalvoRa.Client.Model
                 if (this.DeviceName != null)
                     hashCode = hashCode * 59 + this.DeviceName.GetHashCode();
                 if (this.SnapshotSrc != null)
-                    hashCode = hashCode * 59 + this.SnapshotSrc.GetHashCode();
+                    hashCode = hashCode * 59 + this.SnapshotSrc.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace Torritix.ZalvoRa.Client.Model
             {
                 int hashCode = 41;
                 if (this.Result != null)
-                    hashCode = hashCode * 59 + this.Result.GetHashCode();
+                    hashCode = hashCode * 59 + this.Result.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.To.GetHashCode();
                 return hashCode;
             }

@@ -185,7 +185,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + this.IpAddresses.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     hashCode = hashCode * 59 + this.Transport.GetHashCode();
                 return hashCode;
             }

@@ -500,23 +500,23 @@ namespace Torritix.PowerStore.Client.Model
                     hashCode = hashCode * 59 + this.AuditDir.GetHashCode();
                 hashCode = hashCode * 59 + this.AuditMaxSize.GetHashCode();
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.Hosts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.AddHosts != null)
-                    hashCode = hashCode * 59 + this.AddHosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddHosts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.RemoveHosts != null)
-                    hashCode = hashCode * 59 + this.RemoveHosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.RemoveHosts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Users != null)
-                    hashCode = hashCode * 59 + this.Users.GetHashCode();
+                    hashCode = hashCode * 59 + this.Users.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.AddUsers != null)
-                    hashCode = hashCode * 59 + this.AddUsers.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddUsers.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.RemoveUsers != null)
-                    hashCode = hashCode * 59 + this.RemoveUsers.GetHashCode();
+                    hashCode = hashCode * 59 + this.RemoveUsers.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    hashCode = hashCode * 59 + this.Groups.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.AddGroups != null)
-                    hashCode = hashCode * 59 + this.AddGroups.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddGroups.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.RemoveGroups != null)
-                    hashCode = hashCode * 59 + this.RemoveGroups.GetHashCode();
+                    hashCode = hashCode * 59 + this.RemoveGroups.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.IsAllowedHosts.GetHashCode();
                 hashCode = hashCode * 59 + this.IsAllowedUsers.GetHashCode();
                 hashCode = hashCode * 59 + this.IsAllowedGroups.GetHashCode();

@@ -144,7 +144,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.OsType != null)
                     hashCode = hashCode * 59 + this.OsType.GetHashCode();
                 if (this.Initiators != null)
-                    hashCode = hashCode * 59 + this.Initiators.GetHashCode();
+                    hashCode = hashCode * 59 + this.Initiators.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

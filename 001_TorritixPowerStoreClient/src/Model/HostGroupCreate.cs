@@ -127,7 +127,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.HostIds != null)
-                    hashCode = hashCode * 59 + this.HostIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.HostIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

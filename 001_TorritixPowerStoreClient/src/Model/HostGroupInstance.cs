@@ -160,9 +160,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.Hosts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.MappedHostGroups != null)
-                    hashCode = hashCode * 59 + this.MappedHostGroups.GetHashCode();
+                    hashCode = hashCode * 59 + this.MappedHostGroups.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

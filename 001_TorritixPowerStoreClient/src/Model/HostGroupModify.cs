@@ -143,9 +143,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.RemoveHostIds != null)
-                    hashCode = hashCode * 59 + this.RemoveHostIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.RemoveHostIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.AddHostIds != null)
-                    hashCode = hashCode * 59 + this.AddHostIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddHostIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -208,11 +208,11 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.HostGroupId != null)
                     hashCode = hashCode * 59 + this.HostGroupId.GetHashCode();
                 if (this.HostInitiators != null)
-                    hashCode = hashCode * 59 + this.HostInitiators.GetHashCode();
+                    hashCode = hashCode * 59 + this.HostInitiators.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.HostGroup != null)
                     hashCode = hashCode * 59 + this.HostGroup.GetHashCode();
                 if (this.MappedHosts != null)
-                    hashCode = hashCode * 59 + this.MappedHosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.MappedHosts.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -159,11 +159,11 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.RemoveInitiators != null)
-                    hashCode = hashCode * 59 + this.RemoveInitiators.GetHashCode();
+                    hashCode = hashCode * 59 + this.RemoveInitiators.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.AddInitiators != null)
-                    hashCode = hashCode * 59 + this.AddInitiators.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddInitiators.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ModifyInitiators != null)
-                    hashCode = hashCode * 59 + this.ModifyInitiators.GetHashCode();
+                    hashCode = hashCode * 59 + this.ModifyInitiators.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -99,7 +99,7 @@ namespace Torritix.PowerStore.Client.Model
                 // When AddCurrentUsages is null the hash is just 41.
                 int hashCode = 41;
                 if (this.AddCurrentUsages != null)
-                    hashCode = hashCode * 59 + this.AddCurrentUsages.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddCurrentUsages.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 return hashCode;
             }
         }

@@ -143,9 +143,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.SnapshotRuleIds != null)
-                    hashCode = hashCode * 59 + this.SnapshotRuleIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SnapshotRuleIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ReplicationRuleIds != null)
-                    hashCode = hashCode * 59 + this.ReplicationRuleIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.ReplicationRuleIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

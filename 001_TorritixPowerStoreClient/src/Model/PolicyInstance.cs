@@ -240,13 +240,13 @@ namespace Torritix.PowerStore.Client.Model
                     hashCode = hashCode * 59 + this.CopySignature.GetHashCode();
                 hashCode = hashCode * 59 + this.IsReplica.GetHashCode();
                 if (this.Volumes != null)
-                    hashCode = hashCode * 59 + this.Volumes.GetHashCode();
+                    hashCode = hashCode * 59 + this.Volumes.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.VolumeGroups != null)
-                    hashCode = hashCode * 59 + this.VolumeGroups.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeGroups.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.SnapshotRules != null)
-                    hashCode = hashCode * 59 + this.SnapshotRules.GetHashCode();
+                    hashCode = hashCode * 59 + this.SnapshotRules.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ReplicationRules != null)
-                    hashCode = hashCode * 59 + this.ReplicationRules.GetHashCode();
+                    hashCode = hashCode * 59 + this.ReplicationRules.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

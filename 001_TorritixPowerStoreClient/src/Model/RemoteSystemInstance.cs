@@ -435,12 +435,12 @@ namespace Torritix.PowerStore.Client.Model
                     hashCode = hashCode * 59 + this.State.GetHashCode();
                     hashCode = hashCode * 59 + this.DataConnectionState.GetHashCode();
                 if (this.IscsiAddresses != null)
-                    hashCode = hashCode * 59 + this.IscsiAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + this.IscsiAddresses.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                     hashCode = hashCode * 59 + this.DiscoveryChapMode.GetHashCode();
                     hashCode = hashCode * 59 + this.SessionChapMode.GetHashCode();
                     hashCode = hashCode * 59 + this.DataNetworkLatency.GetHashCode();
                 if (this.DataConnections != null)
-                    hashCode = hashCode * 59 + this.DataConnections.GetHashCode();
+                    hashCode = hashCode * 59 + this.DataConnections.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.TypeL10n != null)
                     hashCode = hashCode * 59 + this.TypeL10n.GetHashCode();
                 if (this.StateL10n != null)
@@ -454,9 +454,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.DataNetworkLatencyL10n != null)
                     hashCode = hashCode * 59 + this.DataNetworkLatencyL10n.GetHashCode();
                 if (this.ImportSessions != null)
-                    hashCode = hashCode * 59 + this.ImportSessions.GetHashCode();
+                    hashCode = hashCode * 59 + this.ImportSessions.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ReplicationSessions != null)
-                    hashCode = hashCode * 59 + this.ReplicationSessions.GetHashCode();
+                    hashCode = hashCode * 59 + this.ReplicationSessions.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

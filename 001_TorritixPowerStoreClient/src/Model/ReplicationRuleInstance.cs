@@ -247,9 +247,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.RpoL10n != null)
                     hashCode = hashCode * 59 + this.RpoL10n.GetHashCode();
                 if (this.ReplicationSessions != null)
-                    hashCode = hashCode * 59 + this.ReplicationSessions.GetHashCode();
+                    hashCode = hashCode * 59 + this.ReplicationSessions.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.Policies != null)
-                    hashCode = hashCode * 59 + this.Policies.GetHashCode();
+                    hashCode = hashCode * 59 + this.Policies.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

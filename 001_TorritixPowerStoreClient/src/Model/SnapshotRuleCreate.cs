@@ -157,7 +157,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.TimeOfDay != null)
                     hashCode = hashCode * 59 + this.TimeOfDay.GetHashCode();
                 if (this.DaysOfWeek != null)
-                    hashCode = hashCode * 59 + this.DaysOfWeek.GetHashCode();
+                    hashCode = hashCode * 59 + this.DaysOfWeek.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 hashCode = hashCode * 59 + this.DesiredRetention.GetHashCode();
                 return hashCode;
             }

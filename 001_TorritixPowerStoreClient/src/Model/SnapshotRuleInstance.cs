@@ -204,11 +204,11 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.TimeOfDay != null)
                     hashCode = hashCode * 59 + this.TimeOfDay.GetHashCode();
                 if (this.DaysOfWeek != null)
-                    hashCode = hashCode * 59 + this.DaysOfWeek.GetHashCode();
+                    hashCode = hashCode * 59 + this.DaysOfWeek.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 hashCode = hashCode * 59 + this.DesiredRetention.GetHashCode();
                 hashCode = hashCode * 59 + this.IsReplica.GetHashCode();
                 if (this.Policies != null)
-                    hashCode = hashCode * 59 + this.Policies.GetHashCode();
+                    hashCode = hashCode * 59 + this.Policies.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

@@ -156,7 +156,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.VolumeIds != null)
-                    hashCode = hashCode * 59 + this.VolumeIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 hashCode = hashCode * 59 + this.IsWriteOrderConsistent.GetHashCode();
                 if (this.ProtectionPolicyId != null)
                     hashCode = hashCode * 59 + this.ProtectionPolicyId.GetHashCode();

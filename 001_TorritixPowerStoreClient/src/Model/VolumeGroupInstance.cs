@@ -334,7 +334,7 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.ProtectionData != null)
                     hashCode = hashCode * 59 + this.ProtectionData.GetHashCode();
                 if (this.Volumes != null)
-                    hashCode = hashCode * 59 + this.Volumes.GetHashCode();
+                    hashCode = hashCode * 59 + this.Volumes.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.ProtectionPolicy != null)
                     hashCode = hashCode * 59 + this.ProtectionPolicy.GetHashCode();
                 if (this.MigrationSession != null)

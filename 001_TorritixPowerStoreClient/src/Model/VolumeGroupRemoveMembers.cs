@@ -93,7 +93,7 @@ namespace Torritix.PowerStore.Client.Model
             {
                 int hashCode = 41;
                 if (this.VolumeIds != null)
-                    hashCode = hashCode * 59 + this.VolumeIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeIds.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }

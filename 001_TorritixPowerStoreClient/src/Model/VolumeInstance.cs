@@ -374,9 +374,9 @@ namespace Torritix.PowerStore.Client.Model
                 if (this.ProtectionPolicy != null)
                     hashCode = hashCode * 59 + this.ProtectionPolicy.GetHashCode();
                 if (this.MappedVolumes != null)
-                    hashCode = hashCode * 59 + this.MappedVolumes.GetHashCode();
+                    hashCode = hashCode * 59 + this.MappedVolumes.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 if (this.VolumeGroups != null)
-                    hashCode = hashCode * 59 + this.VolumeGroups.GetHashCode();
+                    hashCode = hashCode * 59 + this.VolumeGroups.Aggregate(41, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }
