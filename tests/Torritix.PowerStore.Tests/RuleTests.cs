@@ -39,6 +39,10 @@ namespace Torritix.PowerStore.Tests
             var volumes = new Pagination<VolumeInstance>().ProcessQuery(api.VolumeGetWithHttpInfo,
                 "id,name&name=like." + prefix + "*", null, OrderByPropertyType.Name, 10, 10);
             Assert.Equal(names, volumes.Select(v => v.Name));
+            // With no overlap the second page starts past the first page's last name.
+            volumes = new Pagination<VolumeInstance>().ProcessQuery(api.VolumeGetWithHttpInfo,
+                "id,name&name=like." + prefix + "*", null, OrderByPropertyType.Name, 10, 0);
+            Assert.Equal(names, volumes.Select(v => v.Name));
 
             names.ForEach(n => vs.RemoveVolumeByName(A, n));
         }
@@ -53,6 +57,7 @@ namespace Torritix.PowerStore.Tests
             Assert.Contains("Case mismatch", e.Message);
             Assert.Throws<ObjectNotFoundException>(() => new HostGroupService().GetHostGroupByName(A, "ESX-Cluster"));
             Assert.Throws<ObjectNotFoundException>(() => new RemoteSystemService().GetRemoteSystemByName(A, "nobody"));
+            Assert.Throws<ObjectNotFoundException>(() => new HostInitiatorService().GetHostInitiatorByInitiatorPortName(A, "H2", null, "no-such-port"));
 
             Volume db = vs.GetVolumeByName(A, "db-vol");
             string snapshotId = vs.GetSnapshotsByFamilyId(A, db.Id).First().Id;

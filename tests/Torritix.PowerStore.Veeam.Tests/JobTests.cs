@@ -56,7 +56,9 @@ namespace Torritix.PowerStore.Veeam.Tests
         [Fact]
         public void CreatesProductionBackupAndVolumeSnapshots()
         {
+            // A client of the other array, opened later, leaves this client's calls on its own array.
             using (var client = Client())
+            using (plugin.CreateClient(Target()))
             {
                 var volume = new VolumeId(Db);
                 Assert.StartsWith("Veeam-Job-", client.CreateProductionSnapshot(volume, "Job", NewSession()).Name);
