@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Threading;
 using Torritix.PowerStore.Management.Model;
 using Torritix.PowerStore.Management.Service;
+using Torritix.PowerStore.Management.Util;
 using Xunit;
 
 namespace Torritix.PowerStore.Tests
@@ -182,7 +184,12 @@ namespace Torritix.PowerStore.Tests
             var rss = new RemoteSystemService();
             RemoteSystem rs = rss.GetRemoteSystemByName(A, "PS-Standin-B");
             Assert.Equal(f.Target.GlobalId, rs.SerialNumber);
-            Assert.Equal("PS-Standin-B", rss.GetRemoteSystemById(A, rs.Id).Name);
+            // a logger registered after the service has logged once still receives its messages
+            var recorder = new Recorder();
+            LogManager.SetLogger(recorder);
+            try { Assert.Equal("PS-Standin-B", rss.GetRemoteSystemById(A, rs.Id).Name); }
+            finally { LogManager.SetLogger(null); }
+            Assert.Contains("Get remote system " + rs.Id + " on cluster " + A.GlobalId, recorder.Lines);
         }
 
         [Fact]
@@ -230,6 +237,13 @@ namespace Torritix.PowerStore.Tests
             vgs.RemoveVolumeGroup(A, clone.Id, true);
             vgs.RemoveVolumeGroup(A, group.Id);
             Assert.Equal(v1.Id, vs.GetVolume(A, v1.Id).Id); // members stay when the group goes without them
+        }
+
+        private class Recorder : ILogger
+        {
+            public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
+
+            public void Log(LogLevel logLevel, string message, Exception exception = null) => Lines.Enqueue(message);
         }
     }
 }

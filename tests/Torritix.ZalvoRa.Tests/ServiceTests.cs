@@ -1,9 +1,12 @@
+using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Torritix.ZalvoRa.Client.Client;
 using Torritix.ZalvoRa.Management.Model;
 using Torritix.ZalvoRa.Management.Service;
+using Torritix.ZalvoRa.Management.Util;
 using Xunit;
 
 namespace Torritix.ZalvoRa.Tests
@@ -150,7 +153,14 @@ namespace Torritix.ZalvoRa.Tests
             Assert.Equal("proxy1/hba2", initiators.EditInitiator(server, A, "10000090fa000002", "proxy1", "hba2").Alias);
             Assert.Equal("proxy1", initiators.GetInitiator(server, A, "FA-1D:4:10000090fa000002").Host);
 
-            Assert.Equal(new[] { A, UnisphereFixture.RemoteArrayId }, new ArrayService().ListArrays(server));
+            var arrays = new ArrayService();
+            Assert.Equal(new[] { A, UnisphereFixture.RemoteArrayId }, arrays.ListArrays(server));
+            // a logger registered after the service has logged once still receives its messages
+            var recorder = new Recorder();
+            LogManager.SetLogger(recorder);
+            try { arrays.ListArrays(server); }
+            finally { LogManager.SetLogger(new NullLogger()); }
+            Assert.Contains("List arrays on localhost", recorder.Lines);
             var port = new PortService().GetPort(server, A, "SE-1F:0");
             Assert.Equal("iqn.1992-04.com.zalvora:600009700bc7e1a00101", port.Identifier);
             Assert.Equal(new[] { "127.0.0.11" }, port.IpAddresses);
@@ -225,6 +235,13 @@ namespace Torritix.ZalvoRa.Tests
             Assert.Equal(new[] { "00001", "00002", "00003" }, rdf.ListRdfGroupVolumes(server, A, "11"));
             rdf.DeleteStorageGroupRdfGroup(server, A, "APP_SG", "11");
             Assert.Empty(rdf.ListStorageGroupRdfGroups(server, A, "APP_SG"));
+        }
+
+        private class Recorder : ILogger
+        {
+            public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
+
+            public void Log(LogLevel logLevel, string message, Exception exception = null) => Lines.Enqueue(message);
         }
     }
 }

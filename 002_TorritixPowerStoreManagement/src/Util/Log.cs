@@ -8,15 +8,13 @@ namespace Torritix.PowerStore.Management.Util
     /// </summary>
     internal class Log : ILog
     {
-        private readonly ILogger logger;
-
         /// <summary>
-        /// The logger passed in is fixed for this instance's lifetime; the only caller shown is
-        /// LogManager, which never passes null.
+        /// The logger registered with LogManager at the moment of each call, never null.
         /// </summary>
-        internal Log(ILogger logger)
+        private ILogger logger => LogManager.GetLogger();
+
+        internal Log()
         {
-            this.logger = logger;
         }
 
         public void Critical(string message)

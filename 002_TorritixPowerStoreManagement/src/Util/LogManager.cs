@@ -16,9 +16,9 @@ namespace Torritix.PowerStore.Management.Util
         /// <returns>ILog</returns>
         internal static ILog GetCurrentClassLogger()
         {
-            // Each Log wraps the logger registered at the moment of the call. Loggers handed out
-            // earlier keep the old target after SetLogger runs.
-            return new Log(logger);
+            // Each Log passes its messages to the logger registered when they are logged, so
+            // loggers handed out before SetLogger runs follow it too.
+            return new Log();
         }
 
         /// <summary>

@@ -5,12 +5,12 @@ namespace Torritix.ZalvoRa.Management.Util
     public static class LogManager
     {
         /// <summary>
-        /// Each Log wraps the logger that is current when it is created. A static field built at
-        /// type load keeps the NullLogger even if SetLogger is called later.
+        /// Each Log passes its messages to the logger that is current when they are logged, so a
+        /// static field built at type load follows a later SetLogger too.
         /// </summary>
         internal static ILog GetCurrentClassLogger()
         {
-            return new Log(logger);
+            return new Log();
         }
 
         public static ILogger GetLogger()
@@ -20,7 +20,7 @@ namespace Torritix.ZalvoRa.Management.Util
 
 
         /// <summary>
-        /// Affects only Log instances created after this call.
+        /// Affects every Log instance, including those created before this call.
         /// </summary>
         public static void SetLogger(ILogger logger)
         {
@@ -36,11 +36,10 @@ namespace Torritix.ZalvoRa.Management.Util
 
     internal class Log : ILog
     {
-        private readonly ILogger logger;
+        private ILogger logger => LogManager.GetLogger();
 
-        internal Log(ILogger logger)
+        internal Log()
         {
-            this.logger = logger;
         }
 
         public void Critical(string message)
